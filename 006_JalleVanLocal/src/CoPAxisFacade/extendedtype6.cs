@@ -1,0 +1,56 @@
+namespace JalleVan.Local.CoPAxisFacade
+{
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [MessageContractAttribute(WrapperName="erstelleAufwandsbuchung", WrapperNamespace="http://axis.ws.cop.sellezo.lu", IsWrapped=true)]
+    public class erstelleAufwandsbuchungRequest
+    {
+        
+        [MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public lusmccopwsaxisdtoAufwandsbuchungDto ab;
+        
+        [MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string username;
+        
+        [MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string password;
+        
+        [MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string locale;
+        
+        public erstelleAufwandsbuchungRequest()
+        {
+        }
+        
+        public erstelleAufwandsbuchungRequest(lusmccopwsaxisdtoAufwandsbuchungDto ab, string username, string password, string locale)
+        {
+            this.ab = ab;
+            this.username = username;
+            this.password = password;
+            this.locale = locale;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [MessageContractAttribute(WrapperName="erstelleAufwandsbuchungResponse", WrapperNamespace="http://192.168.0.68:8080/cop-ws-axis/services/CoPAxisFacade", IsWrapped=true)]
+    public class erstelleAufwandsbuchungResponse
+    {
+        
+        [MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public lusmccopwsaxisdtoErstelleAufwandbuchungDto erstelleAufwandsbuchungReturn;
+        
+        public erstelleAufwandsbuchungResponse()
+        {
+        }
+        
+        public erstelleAufwandsbuchungResponse(lusmccopwsaxisdtoErstelleAufwandbuchungDto erstelleAufwandsbuchungReturn)
+        {
+            this.erstelleAufwandsbuchungReturn = erstelleAufwandsbuchungReturn;
+        }
+    }
+}

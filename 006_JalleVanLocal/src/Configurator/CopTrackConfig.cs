@@ -1,0 +1,353 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+
+using System.IO;
+using JalleVan.Local.Action;
+using JalleVan.Local.Prefs;
+using JalleVan.Local.Protokoll;
+using System.Xml;
+
+namespace JalleVan.Local.Configurator
+{
+    public class CopTrackConfig
+    {
+        public CopTrackConfig()
+        {
+           
+        }
+
+        #region Methods
+
+        /// <summary>
+        /// Ermittelt Dateipfad und erzeugt ggf. das Verzeichnis
+        /// </summary>
+        private String Datei()
+        {
+            // The settings file lives in the per-user roaming AppData folder; the folder is
+            // created on every call so Save never fails on a missing directory.
+            String pfad = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + "\\" + "CoPTel.Local";
+            if (!Directory.Exists(pfad))
+                Directory.CreateDirectory(pfad);
+
+            return pfad + "\\" + "Config.xml";
+        }
+
+        /// <summary>
+        /// Lädt Konfigurationsdatei in den DOM
+        /// </summary>
+        private XmlDocument Load()
+        {
+            System.Xml.XmlDocument doc = new XmlDocument();
+            String filename = Datei();
+            // A missing file yields an empty document, so a first run reads no settings and keeps
+            // the defaults already on the User object.
+            if (File.Exists(filename))
+            {
+                doc.Load(filename);
+            }
+            return doc;
+        }
+
+        /// <summary>
+        /// Speichert den DOM im Konfigurationsfile
+        /// </summary>
+        private void Save(XmlDocument doc)
+        {
+            doc.Save(Datei());
+        }
+
+        /// <summary>
+        /// Liest die Actions-Section des DOM in ein CopAction-Dictionary
+        /// </summary>
+        private Dictionary<string,CopAction> GetActions(XmlDocument doc)
+        {
+            Dictionary<string, CopAction> actions = new Dictionary<string, CopAction>();
+            // Every "add" element anywhere in the document is taken, not just those under
+            // "actions"; a duplicate name makes Dictionary.Add throw, and a missing name, caption
+            // or visible attribute throws too.
+            System.Xml.XmlNodeList nodes = doc.GetElementsByTagName("add");
+
+            for (int zaehler = 0; zaehler < nodes.Count; zaehler++)
+            {
+                System.Xml.XmlElement add = nodes[zaehler] as XmlElement;
+
+                actions.Add(add.Attributes["name"].Value, new CopAction(
+                    add.Attributes["name"].Value
+                , add.Attributes["caption"].Value
+                , System.Convert.ToBoolean(add.Attributes["visible"].Value)));
+            }
+            return actions;
+        }
+
+        /// <summary>
+        /// Schreibt die Action in den DOM
+        /// </summary>
+        private void SetActions(XmlDocument doc, CopAction[] actions)
+        {
+            XmlNode actionRoot = GetActionsRoot(doc);
+
+            // Alles löschen
+            actionRoot.RemoveAll();
+
+            // Fails if actions is null, which ReadCopEinstellungen leaves in place when the
+            // coptrack section is missing or reading it threw.
+            for (int zaehler = 0; zaehler < actions.Length; zaehler++)
+            {
+                XmlElement add = doc.CreateElement("add");
+                actionRoot.AppendChild(add);
+
+                add.SetAttribute("name", actions[zaehler].Name);
+                add.SetAttribute("caption", actions[zaehler].Caption);
+                add.SetAttribute("visible", actions[zaehler].Visible.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Liest Login-, Proxy- und Einstellungsdaten aus dem DOM (Passwort Base64-kodiert)
+        /// </summary>
+        private void GetEinstellungen(XmlDocument doc, User user)
+        {
+            System.Xml.XmlNode logInfo = doc.SelectSingleNode("//login-data");
+            if (logInfo != null)
+            {
+                user.LoginName = this.GetAttribute(logInfo, "username", "");
+                // Unlike the other fields this has no default: a login-data element without a
+                // passwort attribute throws here and stops the read.
+                user.Password = Base64Helper.base64Decode(logInfo.Attributes["passwort"].InnerText);
+                user.CoPURL = GetAttribute(logInfo, "url", "");
+            }
+
+            // Port and address are required once proxy-data exists; a missing attribute or
+            // non-numeric port throws out of the whole read.
+            System.Xml.XmlNode proxyInfo = doc.SelectSingleNode("//login-data/proxy-data");
+            if (proxyInfo != null)
+            {
+                user.ProxyPort = System.Convert.ToInt32(proxyInfo.Attributes["port"].InnerText);
+                user.ProxyUrl = proxyInfo.Attributes["address"].InnerText;
+
+                // Only the exact lowercase text "true" enables the proxy; Save writes exactly
+                // that.
+                if (proxyInfo.Attributes["aktiv"] != null && proxyInfo.Attributes["aktiv"].InnerText == "true")
+                    user.UseProxy = true;
+                else
+                    user.UseProxy = false;
+            }
+
+
+
+            System.Xml.XmlNode einstellungInfo = doc.SelectSingleNode("//login-data/einstellungen-data");
+            if (einstellungInfo != null)
+            {
+                // Each setting falls back to the value already on the user, so absent attributes
+                // keep defaults; a present but unparsable number or boolean still throws from
+                // Convert.
+                user.HttpListenerPort = Convert.ToInt32(GetAttribute(einstellungInfo, "httpListenerport", user.HttpListenerPort.ToString()));
+                user.CheckImOutLook = Convert.ToBoolean(GetAttribute(einstellungInfo, "checkImOutLook", user.CheckImOutLook.ToString()));
+                user.CheckInCopTrack = Convert.ToBoolean(GetAttribute(einstellungInfo, "checkInCopTrack", user.CheckInCopTrack.ToString()));
+                user.InverssucheLink1 = GetAttribute(einstellungInfo, "inverssucheLink1", user.InverssucheLink1);
+                user.InverssucheLink2 = GetAttribute(einstellungInfo, "inverssucheLink2", user.InverssucheLink2);
+                user.InverssucheLink3 = GetAttribute(einstellungInfo, "inverssucheLink3", user.InverssucheLink3);
+                user.Inverssuche1 = GetAttribute(einstellungInfo, "inverssuche1", user.Inverssuche1);
+                user.Inverssuche2 = GetAttribute(einstellungInfo, "inverssuche2", user.Inverssuche2);
+                user.Inverssuche3 = GetAttribute(einstellungInfo, "inverssuche3", user.Inverssuche3);
+                user.CheckInterneVorwahl = Convert.ToBoolean(GetAttribute(einstellungInfo, "checkInterneVorwahl", user.CheckInterneVorwahl.ToString()));
+                user.InterneVorwahl = GetAttribute(einstellungInfo, "interneVorwahl", user.InterneVorwahl.ToString());
+                user.InterneAnrufSignalisieren = Convert.ToBoolean(GetAttribute(einstellungInfo, "interneAnrufSignalisieren", user.InterneAnrufSignalisieren.ToString()));
+                user.MinLaenge = Convert.ToInt32(GetAttribute(einstellungInfo, "minLaenge", user.MinLaenge.ToString()));
+                user.Line = GetAttribute(einstellungInfo, "telefon", user.Line);
+                user.DialableNummer = GetAttribute(einstellungInfo, "dialableNummer", user.DialableNummer);
+                user.IsGenauerTreffer = Convert.ToBoolean(GetAttribute(einstellungInfo, "isGenauerTreffer", user.IsGenauerTreffer.ToString()));
+                user.MinAnzahlZiffernZumVergleich = Convert.ToInt32(GetAttribute(einstellungInfo, "minAnzahlZiffernZumVergleich", user.MinAnzahlZiffernZumVergleich.ToString()));
+            }
+        }
+
+        /// <summary>
+        /// Liest alle Einstellungen und stellt Sie der Benutzer-Klasse zur Verfügung
+        /// </summary>
+        public void ReadCopEinstellungen(User user)
+        {
+            System.Xml.XmlDocument doc = Load();
+            GetEinstellungen(doc, user);
+            CopAction[] actions = null;
+
+            // The action list and captions come from the exe's coptrack section; the per-user file
+            // can only override the visible flag of a name listed there, and extra names in the
+            // file are ignored.
+            try
+            {
+                System.Configuration.Configuration conf = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
+
+                ActionsSection actionS = conf.GetSection("coptrack") as ActionsSection;
+                if (actionS != null)
+                {
+                    Dictionary<string, CopAction> conAction = GetActions(doc);
+                    actions = new CopAction[actionS.Actions.Count];
+                    for (int zaehler = 0; zaehler < actionS.Actions.Count; zaehler++)
+                    {
+                        string name = actionS.Actions[zaehler].Name;
+                        bool visible = actionS.Actions[zaehler].Visible;
+                        if (conAction.ContainsKey(name))
+                            visible = conAction[name].Visible;
+
+                        actions[zaehler] = new CopAction(name, actionS.Actions[zaehler].Caption, visible);
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                ProtokollHandler.Exception(e);
+            }
+            // Stays null if the section is missing or any step threw, after the error has been
+            // logged.
+            user.Actions = actions;
+            doc = null;
+        }
+
+        /// <summary>
+        /// Schreibt alle Konfigurationswerten in den DOM
+        /// </summary>
+        private void SetCopEinstellungen(XmlDocument doc, User user)
+        {
+            XmlNode root = GetRoot(doc);
+            XmlElement w = (XmlElement)doc.SelectSingleNode("//login-data");
+            if (w == null)
+            {
+                w = doc.CreateElement("login-data");
+                root.AppendChild(w);
+            }
+
+            w.SetAttribute("username", user.LoginName);
+            w.SetAttribute("passwort", Base64Helper.base64Encode(user.Password));
+            w.SetAttribute("url", user.CoPURL);
+
+            // The proxy and settings children are always recreated, so attributes written by other
+            // versions of the file are dropped rather than merged.
+            XmlElement d = (XmlElement)doc.SelectSingleNode("//proxy-data");
+            if (d != null)
+                w.RemoveChild(d);
+
+            d = doc.CreateElement("proxy-data");
+            w.AppendChild(d);
+            d.SetAttribute("address", user.ProxyUrl);
+            d.SetAttribute("port", user.ProxyPort.ToString());
+            if (user.UseProxy)
+                d.SetAttribute("aktiv", "true");
+            else
+                d.SetAttribute("aktiv", "false");
+
+            XmlElement u = (XmlElement)doc.SelectSingleNode("//einstellungen-data");
+            // RemoveChild on login-data assumes the found node is its child; a stray
+            // einstellungen-data elsewhere would make this throw.
+            if (u != null)
+                w.RemoveChild(u);
+
+            u = doc.CreateElement("einstellungen-data");
+            w.AppendChild(u);
+            u.SetAttribute("httpListenerport", user.HttpListenerPort.ToString());
+            u.SetAttribute("checkImOutLook", user.CheckImOutLook.ToString());
+            u.SetAttribute("checkInCopTrack", user.CheckInCopTrack.ToString());
+            u.SetAttribute("inverssucheLink1", user.InverssucheLink1.ToString());
+            u.SetAttribute("inverssucheLink2", user.InverssucheLink2.ToString());
+            u.SetAttribute("inverssucheLink3", user.InverssucheLink3.ToString());
+            u.SetAttribute("inverssuche1", user.Inverssuche1.ToString());
+            u.SetAttribute("inverssuche2", user.Inverssuche2.ToString());
+            u.SetAttribute("inverssuche3", user.Inverssuche3.ToString());
+            u.SetAttribute("checkInterneVorwahl", user.CheckInterneVorwahl.ToString());
+            u.SetAttribute("interneVorwahl", user.InterneVorwahl.ToString());
+            u.SetAttribute("interneAnrufSignalisieren", user.InterneAnrufSignalisieren.ToString());
+            u.SetAttribute("minLaenge", user.MinLaenge.ToString());
+            u.SetAttribute("telefon", user.Line.ToString());
+            u.SetAttribute("dialableNummer", user.DialableNummer.ToString());
+            u.SetAttribute("isGenauerTreffer", user.IsGenauerTreffer.ToString());
+            u.SetAttribute("minAnzahlZiffernZumVergleich", user.MinAnzahlZiffernZumVergleich.ToString());
+        }
+
+        /// <summary>
+        /// Schreibt die Konfigurationswerten in die Konfigurationsdatei
+        /// </summary>
+        public void SaveCopEinstellungen(User user)
+        {
+            // Loading first keeps elements this class does not write, such as other content under
+            // the coptrack root.
+            XmlDocument doc = Load();
+            SetCopEinstellungen(doc, user);
+            // Settings go before actions so the root element exists once; GetActionsRoot adds
+            // "actions" under that same root.
+            SetActions(doc, user.Actions);
+
+            Save(doc);
+            doc = null;
+        }
+
+        /// <summary>
+        /// Liest den Attributwert und liefert den Defaultwert, falls das Attribut nicht existiert
+        /// </summary>
+        private String GetAttribute(XmlNode node, string name, string defaultValue)
+        {
+            string wert = defaultValue;
+
+            try
+            {
+                // Any failure, not only a missing attribute, yields the default: a null node or
+                // missing attribute both end here.
+                wert = node.Attributes[name].InnerText;
+            }
+            catch
+            {
+            }
+            return wert;
+        }
+
+        /// <summary>
+        /// Liest einen Base64-string und dekodiert ihn
+        /// </summary>
+        private String GetBase64Attribute(XmlNode node, string name, string defaultValue)
+        {
+            string wert = defaultValue;
+            try
+            {
+                wert = Base64Helper.base64Decode(node.Attributes[name].InnerText);
+            }
+            catch
+            {
+            }
+            return wert;
+        }
+
+        /// <summary>
+        /// Stellt den Root-Node des DOM zur Verfügung. Legt ihn, falls nicht vorhanden, automatisch an.
+        /// </summary>
+        private XmlNode GetRoot(XmlDocument doc)
+        {
+            XmlNode rootNode = doc.SelectSingleNode("//coptrack");
+            if (rootNode == null)
+            {
+                rootNode = doc.CreateElement("coptrack");
+                // Appending a second root element throws if the loaded document already has a
+                // different root element.
+                doc.AppendChild(rootNode);
+            }
+
+            return rootNode;
+        }
+
+        /// <summary>
+        /// Stellt den Actions-Container zur Verfügung. Legt ihn, falls nicht vorhanden, automatisch an.
+        /// </summary>
+        private XmlNode GetActionsRoot(XmlDocument doc)
+        {
+            XmlNode actionRoot = doc.SelectSingleNode("//actions");
+            if (actionRoot == null)
+            {
+                actionRoot = doc.CreateElement("actions");
+                GetRoot(doc).AppendChild(actionRoot);
+            }
+
+            return actionRoot;
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,54 @@
+using System.Data;
+using Sellezo.DataSource.Basis;
+
+namespace JalleVan.Local.DataSource
+{
+    /// <summary>
+    /// Each operation builds a fresh adapter from AnruferDataAdapterFactory, so no adapter or
+    /// connection state is kept between calls.
+    /// </summary>
+    public class AnrufeDelegate : BasisTableDelegate
+    {
+        public AnrufeDelegate() { }
+
+        public override int UpdateDaten(DataRow row)
+        {
+            BasisDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
+            return db.Update(row);
+        }
+
+        public override int DeleteDaten(DataRow row)
+        {
+            BasisDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
+            return db.Delete(row);
+        }
+
+        public override int UpdateDaten(DataTable dt)
+        {
+            IDbDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
+            // The whole owning DataSet is written, not just this table, so pending changes in its
+            // other tables are saved too; a table outside any DataSet gives a null here.
+            return db.Update(dt.DataSet);
+        }
+        public override DataTable GetDaten()
+        {
+            IDbDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
+            AnrufeDs ds = new AnrufeDs();
+            db.Fill(ds);
+            // Only the Anruf table is returned, though Fill may load other tables of the AnrufeDs.
+            return ds.Anruf;
+        }
+
+        public override void GetDaten(DataSet ds)
+        {
+            IDbDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
+            db.Fill(ds);
+        }
+
+        public override int UpdateDaten(DataSet ds)
+        {
+            IDbDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
+            return db.Update(ds);
+        }
+    }
+}

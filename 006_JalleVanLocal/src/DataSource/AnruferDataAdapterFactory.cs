@@ -1,0 +1,18 @@
+using JalleVan.Local.Properties;
+using Sellezo.DataSource.Basis;
+
+
+
+namespace JalleVan.Local.DataSource
+{
+    public class AnruferDataAdapterFactory
+    {
+        /// <summary>
+        /// Returns a new adapter on every call; callers never share an instance.
+        /// </summary>
+        public BasisDataAdapter GetAdapter()
+        {
+            return new AnrufeDataAdapter();
+        }
+    }
+}
