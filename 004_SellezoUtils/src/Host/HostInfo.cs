@@ -69,33 +69,33 @@ namespace Sellezo.Utils.Host
             TcpTable.table = new MIB_EXTCPROW[count];
 
             structSize += 4;
-            swap = new IntPtr(swap.ToInt32() + structSize);
+            swap = new IntPtr(swap.ToInt64() + structSize);
             for (int i = 0; i < count; i++)
             {
                 TcpTable.table[i].StrgState = Utils.StateToStr(Marshal.ReadInt32(swap));
                 TcpTable.table[i].iState = Marshal.ReadInt32(swap);
-                swap = new IntPtr(swap.ToInt32() + 4);
+                swap = new IntPtr(swap.ToInt64() + 4);
 
                 uint ip = (uint)Marshal.ReadInt32(swap);
-                swap = new IntPtr(swap.ToInt32() + 4);
+                swap = new IntPtr(swap.ToInt64() + 4);
                 uint port = (uint)Marshal.ReadInt32(swap);
-                swap = new IntPtr(swap.ToInt32() + 4);
+                swap = new IntPtr(swap.ToInt64() + 4);
                 TcpTable.table[i].Local = new IPEndPoint(ip, Utils.ConvertPort(port));
 
                 uint remoteIp = (uint)Marshal.ReadInt32(swap);
-                swap = new IntPtr(swap.ToInt32() + 4);
+                swap = new IntPtr(swap.ToInt64() + 4);
                 uint remotePort = 0;
                 if (remoteIp != 0)
                 {
                     remotePort = (uint)Marshal.ReadInt32(swap);
                     remotePort = Utils.ConvertPort(remotePort);
                 }
-                swap = new IntPtr(swap.ToInt32() + 4);
+                swap = new IntPtr(swap.ToInt64() + 4);
                 TcpTable.table[i].Remote = new IPEndPoint(remoteIp, (int)remotePort);
 
                 TcpTable.table[i].dwProcessId = Marshal.ReadInt32(swap);
                 TcpTable.table[i].ProcessName = Utils.GetProcessNameByPID(TcpTable.table[i].dwProcessId);
-                swap = new IntPtr(swap.ToInt32() + 4);
+                swap = new IntPtr(swap.ToInt64() + 4);
 
                 int conectedPort = Utils.ConvertPort(port);
                 if (!ports.ContainsKey(conectedPort))
@@ -137,17 +137,17 @@ namespace Sellezo.Utils.Host
             UdpTable.dwNumEntries = count;
             UdpTable.table = new MIB_EXUDPROW[count];
             structSize += 4;
-            swap = new IntPtr(swap.ToInt32() + structSize);
+            swap = new IntPtr(swap.ToInt64() + structSize);
             for (int i = 0; i < count; i++)
             {
                 uint ip = (uint)Marshal.ReadInt32(swap);
-                swap = new IntPtr(swap.ToInt32() + 4);
+                swap = new IntPtr(swap.ToInt64() + 4);
                 uint port = (uint)Marshal.ReadInt32(swap);
-                swap = new IntPtr(swap.ToInt32() + 4);
+                swap = new IntPtr(swap.ToInt64() + 4);
                 UdpTable.table[i].Local = new IPEndPoint(ip, Utils.ConvertPort(port));
                 UdpTable.table[i].dwProcessId = Marshal.ReadInt32(swap);
                 UdpTable.table[i].ProcessName = Utils.GetProcessNameByPID(UdpTable.table[i].dwProcessId);
-                swap = new IntPtr(swap.ToInt32() + 4);
+                swap = new IntPtr(swap.ToInt64() + 4);
 
                 int conectedPort = Utils.ConvertPort(port);
                 if (!ports.ContainsKey(conectedPort))

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-namespace JalleVan.Local.Configurator
+namespace Sellezo.Utils.Encrypter
 {
     /// <summary>
     /// Converts between text and Base64, always using UTF-8 for the bytes behind the text.

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 
-namespace JalleVan.Local.Protokoll
+namespace Sellezo.Utils.Protokoll
 {
     public class Protokoll
     {

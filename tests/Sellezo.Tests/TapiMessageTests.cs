@@ -1,0 +1,14 @@
+using Sellezo.Tapi.Message;
+using Xunit;
+
+namespace Sellezo.Tests
+{
+    public class TapiMessageTests
+    {
+        [Fact]
+        public void Placeholder()
+        {
+            Assert.True(true);
+        }
+    }
+}
