@@ -50,5 +50,38 @@ namespace Sellezo.Utils.Security
             fout = null;
             fin = null;
         }
+
+        /// <summary>
+        /// The inverse of EncryptData: the same algorithm, key and IV. A file whose bytes were cut
+        /// or altered at its end throws CryptographicException (bad padding).
+        /// </summary>
+        public static System.IO.MemoryStream DecryptData(string inName)
+        {
+            System.IO.FileStream fin = new System.IO.FileStream(inName, System.IO.FileMode.Open,
+                                                                System.IO.FileAccess.Read);
+            System.IO.MemoryStream fout = new System.IO.MemoryStream();
+            byte[] tBuffer = new byte[16];
+            byte[] tInput = new byte[16];
+
+            byte[] tOutput = new byte[100];
+            int tBytesInCurrentBlock;
+
+            SymmetricAlgorithm tAlg = SymmetricAlgorithm.Create();
+            try
+            {
+                CryptoStream tCSDecrypt = new CryptoStream(fin,
+                                                           tAlg.CreateDecryptor(tBuffer, tInput),
+                                                           CryptoStreamMode.Read);
+                while ((tBytesInCurrentBlock = tCSDecrypt.Read(tOutput, 0, 100)) > 0)
+                    fout.Write(tOutput, 0, tBytesInCurrentBlock);
+                tCSDecrypt.Close();
+            }
+            finally
+            {
+                fin.Close();
+            }
+            fout.Position = 0;
+            return fout;
+        }
     }
 }

@@ -1,0 +1,8 @@
+using System.Collections.ObjectModel;
+
+namespace Sellezo.License
+{
+	public class ConstraintCollection : Collection<Constraint>
+	{
+	}
+}
