@@ -1,4 +1,4 @@
-namespace JalleVan.Local.Call
+namespace JalleVan.Server.Call
 {
     public class CallTelefonInfo
     {

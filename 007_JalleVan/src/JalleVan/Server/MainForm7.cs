@@ -12,14 +12,12 @@ using System.Resources;
 
 using Sellezo.Utils.Protokoll;
 
-using JalleVan.Server.Common;
 using JalleVan.Server.Basis;
 using JalleVan.Server.Prefs;
 using JalleVan.Server.Resources;
 using JalleVan.Server.Tapi;
 using Sellezo.License;
 using Sellezo.Utils.Host;
-using Sellezo.Utils.Uid;
 using Sellezo.Utils.Assembly;
 using JalleVan.Server.Info;
 

@@ -210,19 +210,19 @@ namespace JalleVan.Server
 
             switch (info.Aktion)
             {
-                case TapiAktionen.telefonieren:
-                    telefon = info.Param[Parameter.anrufer.ToString()];
-                    string calltelefon = info.Param[Parameter.calltelefon.ToString()];
-                    ip = info.Param[Parameter.ip.ToString()];
-                    port = Convert.ToInt32(info.Param[Parameter.port.ToString()]);
+                case TapiAktionen.OutgingCall:
+                    telefon = info.Param[Parameter.Line.ToString()];
+                    string calltelefon = info.Param[Parameter.Nummer.ToString()];
+                    ip = info.Param[Parameter.IP.ToString()];
+                    port = Convert.ToInt32(info.Param[Parameter.Port.ToString()]);
                     CallTelefon(telefon, calltelefon, ip, port);
                     break;
-                case TapiAktionen.clientinfo:
-                    telefon = info.Param[Parameter.anrufer.ToString()];
-                    ip = info.Param[Parameter.ip.ToString()];
-                    port = Convert.ToInt32(info.Param[Parameter.port.ToString()]);
-                    string login = info.Param[Parameter.login.ToString()];
-                    string passwort = info.Param[Parameter.passwort.ToString()];
+                case TapiAktionen.ClientConnect:
+                    telefon = info.Param[Parameter.Line.ToString()];
+                    ip = info.Param[Parameter.IP.ToString()];
+                    port = Convert.ToInt32(info.Param[Parameter.Port.ToString()]);
+                    string login = info.Param[Parameter.Login.ToString()];
+                    string passwort = info.Param[Parameter.Passwort.ToString()];
 
                     foreach (TapiClientInfo lineObj in User.Instance().TapiOpenLines.Values)
                     {
@@ -245,10 +245,10 @@ namespace JalleVan.Server
                         }
                     }
                     throw new Exception(res.GetString("Line.Not.Aktiv"));
-                case TapiAktionen.logoff:
-                    telefon = info.Param[Parameter.anrufer.ToString()];
-                    ip = info.Param[Parameter.ip.ToString()];
-                    port = Convert.ToInt32(info.Param[Parameter.port.ToString()]);
+                case TapiAktionen.ClientDisconnect:
+                    telefon = info.Param[Parameter.Line.ToString()];
+                    ip = info.Param[Parameter.IP.ToString()];
+                    port = Convert.ToInt32(info.Param[Parameter.Port.ToString()]);
 
                     foreach (TapiClientInfo lineObj in User.Instance().TapiOpenLines.Values)
                     {

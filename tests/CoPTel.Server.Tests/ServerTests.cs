@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using JalleVan.Server;
+using JalleVan.Server.Configurator;
+using JalleVan.Server.Prefs;
+using JalleVan.Server.Tapi;
+using Sellezo.Tapi.Message;
+using Sellezo.Utils.Host;
+using Xunit;
+
+namespace CoPTel.Server.Tests
+{
+    /// <summary>
+    /// The service logic (TapiServer with its ServerListener) as a client meets it over TCP: settings
+    /// from a temporary settings file, lines from the JulMar.Tapi3 stand-in.
+    /// </summary>
+    [Collection("User")]
+    public class ServerTests : IDisposable
+    {
+        // A port the server answered on stays in TIME_WAIT a while, which the listener's free-port
+        // check counts as taken: each test takes a port of 21530-21549 that the check finds free.
+        private static int lastPort = 21529;
+        private readonly int ServerPort = FreePort();
+        private const int ClientPort = 21550;
+
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "servertests-" + Guid.NewGuid().ToString("N"));
+        private readonly string savedConfig = CoPTapiConfig.ConfigFile;
+        private readonly TapiServer server = new TapiServer();
+
+        public ServerTests()
+        {
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "lines.txt"), "Line 201;201;audio\n");
+            Environment.SetEnvironmentVariable("TAPI3_STUB_DIR", folder);
+            CoPTapiConfig.ConfigFile = Path.Combine(folder, "Config.xml");
+            File.WriteAllText(CoPTapiConfig.ConfigFile, "<einstellungen listenerPort=\"" + ServerPort + "\">"
+                + "<line adressName=\"Line 201\" nummer=\"201\" name=\"Anna\" enabled=\"True\" login=\"anna\" passwort=\"geheim\" /></einstellungen>");
+
+            // As on command 130: settings read again, lines opened, listener started.
+            server.Refresh();
+            for (int i = 0; i < 100 && !(User.Instance().TapiOpenLines.ContainsKey("Line 201") && Listening()); i++)
+                Thread.Sleep(100);
+        }
+
+        public void Dispose()
+        {
+            server.OnStop();
+            User.Instance().TapiOpenLines.Clear();
+            CoPTapiConfig.ConfigFile = savedConfig;
+            User.Refresh();
+            Environment.SetEnvironmentVariable("TAPI3_STUB_DIR", null);
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void ClientConnectStoresAKnownLoginAndRefusesOthersWithTheReason()
+        {
+            TapiMessageInfo unknown = Parse(Send(new TapiMessage().CreateClientConnect("299", "127.0.0.1", ClientPort, "anna", "geheim")));
+            TapiMessageInfo wrong = Parse(Send(new TapiMessage().CreateClientConnect("201", "127.0.0.1", ClientPort, "anna", "falsch")));
+            Assert.Null(User.Instance().TapiOpenLines["Line 201"].IP);
+
+            string answer = Send(new TapiMessage().CreateClientConnect("201", "127.0.0.1", ClientPort, "anna", "geheim"));
+
+            Assert.Equal(TapiAktionen.Exception, unknown.Aktion);
+            Assert.Equal("Die Linie ist am Server nicht aktiv.", unknown.GetParameter("Message"));
+            Assert.Equal(TapiAktionen.Exception, wrong.Aktion);
+            Assert.Equal("", answer);
+            Assert.Equal("127.0.0.1", User.Instance().TapiOpenLines["Line 201"].IP);
+            Assert.Equal(ClientPort, User.Instance().TapiOpenLines["Line 201"].Port);
+        }
+
+        [Fact]
+        public void ClientDisconnectForgetsTheClient()
+        {
+            Send(new TapiMessage().CreateClientConnect("201", "127.0.0.1", ClientPort, "anna", "geheim"));
+
+            Send(new TapiMessage().CreateClientDisconnect("201", "127.0.0.1", ClientPort));
+
+            Assert.Null(User.Instance().TapiOpenLines["Line 201"].IP);
+        }
+
+        [Fact]
+        public void LineInfoRequestIsAnsweredWithTheOpenLinesAndWhoIsOnThem()
+        {
+            Send(new TapiMessage().CreateClientConnect("201", "127.0.0.1", ClientPort, "anna", "geheim"));
+
+            TapiMessageInfo info = Parse(Send(new TapiMessage().CreateGetLineInfo("201", "", 0)));
+
+            Assert.Equal(TapiAktionen.AktiveLines, info.Aktion);
+            Assert.Equal("127.0.0.1", info.GetParameter("line201"));
+        }
+
+        [Fact]
+        public void StopSendsServerStopToTheLoggedInClientAndClosesTheListener()
+        {
+            TcpListener client = new TcpListener(IPAddress.Loopback, ClientPort);
+            client.Start();
+            try
+            {
+                Send(new TapiMessage().CreateClientConnect("201", "127.0.0.1", ClientPort, "anna", "geheim"));
+
+                server.OnStop();
+
+                Assert.True(client.Server.Poll(5000000, SelectMode.SelectRead));
+                using (TcpClient connection = client.AcceptTcpClient())
+                {
+                    byte[] buffer = new byte[4096];
+                    int bytes = connection.GetStream().Read(buffer, 0, buffer.Length);
+                    Assert.Equal(TapiAktionen.ServerStop, Parse(Encoding.UTF8.GetString(buffer, 0, bytes)).Aktion);
+                }
+                Thread.Sleep(200);
+                Assert.False(Listening());
+            }
+            finally
+            {
+                client.Stop();
+            }
+        }
+
+        private static int FreePort()
+        {
+            Dictionary<int, int> taken = new HostInfo().GetOffenePorts();
+            for (int i = 0; i < 20; i++)
+            {
+                lastPort = lastPort < 21549 ? lastPort + 1 : 21530;
+                if (!taken.ContainsKey(lastPort))
+                    break;
+            }
+            return lastPort;
+        }
+
+        private static TapiMessageInfo Parse(string message)
+        {
+            return new TapiMessage().ParseMessage(message);
+        }
+
+        /// <summary>
+        /// Sends as a client does and returns the server's answer on the same connection.
+        /// </summary>
+        private string Send(string message)
+        {
+            using (TcpClient tcp = new TcpClient("127.0.0.1", ServerPort))
+            {
+                NetworkStream stream = tcp.GetStream();
+                byte[] data = Encoding.UTF8.GetBytes(message);
+                stream.Write(data, 0, data.Length);
+                MemoryStream answer = new MemoryStream();
+                byte[] buffer = new byte[4096];
+                int bytes;
+                while ((bytes = stream.Read(buffer, 0, buffer.Length)) > 0)
+                    answer.Write(buffer, 0, bytes);
+                return Encoding.UTF8.GetString(answer.ToArray());
+            }
+        }
+
+        private bool Listening()
+        {
+            try
+            {
+                using (new TcpClient("127.0.0.1", ServerPort))
+                    return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+    }
+}
