@@ -22,7 +22,7 @@ namespace JalleVan.Client
     using CoPAxisFacade;
     using System.ServiceModel;
     using JalleVan.Client.Service;
-    using JalleVan.Client.Encrypter;
+    using Sellezo.Utils.Encrypter;
     using JalleVan.Client.Prefs;
     #endregion
 
@@ -291,7 +291,7 @@ namespace JalleVan.Client
                 MessageBox.Show(ResManager.Instance().GetString("CopActionForm.CopUrl.NotDefined"));
                 return;
             }
-            string pass = JalleVan.Client.Encrypter.Base64Helper.base64Encode(prefs.Password);
+            string pass = Base64Helper.base64Encode(prefs.Password);
             string copURL = this.getCopLink() + target;
             // The target is concatenated before String.Format runs, so an action name containing
             // "{" or "}" is read as a format item and throws.

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Runtime.InteropServices;
 
-using Sellezo.Utils.File;
 using Sellezo.Utils.Host;
 using Sellezo.Utils.Telefon;
 using Sellezo.Utils.Window;
@@ -337,7 +336,7 @@ namespace JalleVan.Client
 
       public Boolean ParseAnwort(String message)
       {
-         // A null or empty reply counts as success. Only ClientControlAnswer means refusal, and
+         // A null or empty reply counts as success. Only Exception means refusal, and
          // its Message parameter is a resource key, not display text.
          if (message == null || message.Equals("")) return true;
 
@@ -346,7 +345,7 @@ namespace JalleVan.Client
 
          switch (info.Aktion)
          {
-            case TapiAktionen.ClientControlAnswer:
+            case TapiAktionen.Exception:
                ShowMessageForm(res.GetString(info.Param[Parameter.Message.ToString()]));
                return false;
 
@@ -388,6 +387,9 @@ namespace JalleVan.Client
       private void HiddenForm_FormClosed(object sender, FormClosedEventArgs e)
       {
          AnwendungStop(true);
+         // The tray icon leaves the tray while the message loop still runs; under Mono a tray icon
+         // left visible is removed by its finalizer at exit, which hangs the process.
+         sellezoTapiNotify.Visible = false;
       }
 
       /// <summary>
@@ -541,62 +543,62 @@ namespace JalleVan.Client
 
          switch (info.Aktion)
          {
-            case TapiAktionen.ClientControl:
+            case TapiAktionen.OnCallWait:
                ShowWaitForm(info);
                break;
 
-            case TapiAktionen.ClientReconnect:
+            case TapiAktionen.OnClientReConnect:
             {
                ShowReConnectForm(info);
                break;
             }
 
-            case TapiAktionen.OfferingMessage:
+            case TapiAktionen.IncomingCall:
             {
-               callerNummer          = info.Param[Parameter.Caller.ToString()];
-               // A null ShowForm value gives false. Text other than true or false throws
+               callerNummer          = info.Param[Parameter.Nummer.ToString()];
+               // A null Interneanruf value gives false. Text other than true or false throws
                // FormatException.
-               copPopupIsVisible     = Convert.ToBoolean(info.Param[Parameter.ShowForm.ToString()]);
+               copPopupIsVisible     = Convert.ToBoolean(info.Param[Parameter.Interneanruf.ToString()]);
                SetAnrufeInfo(User.Instance().Line, callerNummer, CALL_STATE.CS_OFFERING);
                CoPActionFormActivieren(sender, callerNummer, copPopupIsVisible);
                break;
             }
 
-            case TapiAktionen.OfferingAllegeMessage:
+            case TapiAktionen.OutgingCall:
             {
-               callerNummer = info.Param[Parameter.Caller.ToString()];
+               callerNummer = info.Param[Parameter.Nummer.ToString()];
                SetAnrufeInfo(User.Instance().Line, callerNummer, CALL_STATE.CS_INPROGRESS);
                break;
             }
 
-            case TapiAktionen.ClientControlLineInfo:
+            case TapiAktionen.AktiveLines:
             {
                Invoke(linienInfoProgress, new Object[] { message });
                break;
             }
 
-            case TapiAktionen.OfferingConnectedMessage:
+            case TapiAktionen.Connected:
             {
-               callerNummer = info.Param[Parameter.Caller.ToString()];
+               callerNummer = info.Param[Parameter.Nummer.ToString()];
                SetAnrufeInfo(User.Instance().Line, callerNummer, CALL_STATE.CS_CONNECTED);
                break;
             }
 
-            case TapiAktionen.ClientControlInit:
+            case TapiAktionen.Disconnected:
             {
-               // A ClientControlInit empties the caller list without saving anything.
+               // A Disconnected empties the caller list without saving anything.
                anrufeDs.Anruf.Rows.Clear();
                anrufeDs.Anruf.AcceptChanges();
                break;
             }
 
-            case TapiAktionen.ClientControlAnswer:
+            case TapiAktionen.Exception:
             {
                ShowMessageForm(res.GetString(info.Param[Parameter.Message.ToString()]));
                break;
             }
 
-            case TapiAktionen.ClientControlServerKill:
+            case TapiAktionen.ServerStop:
             {
                // No logout is sent for a server kill; only the listeners are stopped and the menus
                // reset.
@@ -790,18 +792,18 @@ namespace JalleVan.Client
       }
 
       /// <summary>
-      /// Init and IsAnruf are read with Convert.ToBoolean, so a null value is false. When IsAnruf
+      /// IsOK and Show are read with Convert.ToBoolean, so a null value is false. When Show
       /// is false, only an open wait form is closed.
       /// </summary>
       private void ShowWaitForm(TapiMessageInfo info)
       {
-         Boolean isClientControl       = Convert.ToBoolean(info.Param[Parameter.Init.ToString()]);
-         Boolean isLineMessageReceived = Convert.ToBoolean(info.Param[Parameter.IsAnruf.ToString()]);
+         Boolean isClientControl       = Convert.ToBoolean(info.Param[Parameter.IsOK.ToString()]);
+         Boolean isLineMessageReceived = Convert.ToBoolean(info.Param[Parameter.Show.ToString()]);
          if (isClientControl)
          {
             if (isLineMessageReceived)
             {
-               String lineNumber     = info.Param[Parameter.Caller.ToString()];
+               String lineNumber     = info.Param[Parameter.Nummer.ToString()];
             }
          }
 
@@ -821,7 +823,7 @@ namespace JalleVan.Client
             }
             waitForm       = new WaitForm();
             String txt     = "";
-            // Without a Message parameter the text depends on Init: the incoming-call text when it
+            // Without a Message parameter the text depends on IsOK: the incoming-call text when it
             // is set, the error text otherwise.
             if (msg == null)
             {
@@ -858,7 +860,7 @@ namespace JalleVan.Client
       private void ShowReConnectForm(TapiMessageInfo info)
       {
          AnwendungStop(false);
-         ShowMessageForm(String.Format(res.GetDefaultString("Server.ReConnect"), User.Instance().Line, info.Param[Parameter.ServerName.ToString()]));
+         ShowMessageForm(String.Format(res.GetDefaultString("Server.ReConnect"), User.Instance().Line, info.Param[Parameter.IP.ToString()]));
       }
 
       /// <summary>

@@ -349,6 +349,8 @@ namespace JalleVan.Client.CoPAxisFacade {
         }
     }
     
+    // The types from here on are repeats of 006's CoPAxisFacadeClient.cs, which builds them: kept out of the build.
+#if COPAXIS_REPEATS
     [System.Xml.Serialization.SoapTypeAttribute(TypeName="lu.sellezo.cop.core.utility.status.VertragSucheStatus", Namespace="urn:CoPAxisFacade")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -796,4 +798,5 @@ namespace JalleVan.Client.CoPAxisFacade {
             }
         }
     }
+#endif
 }

@@ -1,4 +1,4 @@
-namespace JalleVan.Local.CoPAxisFacade {
+namespace JalleVan.Client.CoPAxisFacade {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

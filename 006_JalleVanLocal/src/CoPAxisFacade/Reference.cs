@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace JalleVan.Local.CoPAxisFacade {
+namespace JalleVan.Client.CoPAxisFacade {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -9,6 +9,8 @@ namespace JalleVan.Local.CoPAxisFacade {
     using System.ComponentModel;
     
     
+    // The four types from here to #endif are repeats of 005's Reference.2.cs, which builds them: kept out of the build.
+#if COPAXIS_REPEATS
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -1014,6 +1016,7 @@ namespace JalleVan.Local.CoPAxisFacade {
         }
     }
     
+#endif
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]

@@ -1,4 +1,4 @@
-namespace JalleVan.Local.CoPAxisFacade
+namespace JalleVan.Client.CoPAxisFacade
 {
     using System.Diagnostics;
     using System.ServiceModel;

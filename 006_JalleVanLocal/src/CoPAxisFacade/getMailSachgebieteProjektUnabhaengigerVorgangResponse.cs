@@ -1,4 +1,4 @@
-namespace JalleVan.Local.CoPAxisFacade {
+namespace JalleVan.Client.CoPAxisFacade {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="getMailSachgebieteProjektUnabhaengigerVorgangResponse", WrapperNamespace="http://192.168.0.68:8080/cop-ws-axis/services/CoPAxisFacade", IsWrapped=true)]

@@ -1,4 +1,4 @@
-namespace JalleVan.Local.CoPAxisFacade {
+namespace JalleVan.Client.CoPAxisFacade {
     /// <remarks/>
     [System.Xml.Serialization.SoapTypeAttribute(TypeName="lu.sellezo.cop.ws.axis.dto.AufwandsbuchungDefaultsDto", Namespace="urn:CoPAxisFacade")]
     [System.SerializableAttribute()]

@@ -1,7 +1,7 @@
 using System.Configuration;
 using System.Xml;
 
-namespace JalleVan.Local.Configurator
+namespace JalleVan.Client.Configurator
 {
     /// <summary>
     /// Maps a section holding a name attribute, one simple element and an actions collection.

@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Configuration;
 
 using System.IO;
-using JalleVan.Local.Action;
-using JalleVan.Local.Prefs;
-using JalleVan.Local.Protokoll;
+using Sellezo.Utils.Encrypter;
+using JalleVan.Client.Prefs;
+using JalleVan.Client.Utils;
 using System.Xml;
 
-namespace JalleVan.Local.Configurator
+namespace JalleVan.Client.Configurator
 {
     public class CopTrackConfig
     {
@@ -132,6 +132,10 @@ namespace JalleVan.Local.Configurator
                     user.UseProxy = true;
                 else
                     user.UseProxy = false;
+
+                user.UseProxyLogin = Convert.ToBoolean(GetAttribute(proxyInfo, "loginAktiv", user.UseProxyLogin.ToString()));
+                user.ProxyLogin = GetAttribute(proxyInfo, "login", user.ProxyLogin);
+                user.ProxyPassword = GetBase64Attribute(proxyInfo, "passwort", user.ProxyPassword);
             }
 
 
@@ -159,6 +163,14 @@ namespace JalleVan.Local.Configurator
                 user.DialableNummer = GetAttribute(einstellungInfo, "dialableNummer", user.DialableNummer);
                 user.IsGenauerTreffer = Convert.ToBoolean(GetAttribute(einstellungInfo, "isGenauerTreffer", user.IsGenauerTreffer.ToString()));
                 user.MinAnzahlZiffernZumVergleich = Convert.ToInt32(GetAttribute(einstellungInfo, "minAnzahlZiffernZumVergleich", user.MinAnzahlZiffernZumVergleich.ToString()));
+                user.Server = GetAttribute(einstellungInfo, "server", user.Server);
+                user.ServerPort = Convert.ToInt32(GetAttribute(einstellungInfo, "serverPort", user.ServerPort.ToString()));
+                user.ListenerPort = Convert.ToInt32(GetAttribute(einstellungInfo, "listenerPort", user.ListenerPort.ToString()));
+                user.TapiLogin = GetAttribute(einstellungInfo, "tapiLogin", user.TapiLogin);
+                user.TapiPassword = GetBase64Attribute(einstellungInfo, "tapiPasswort", user.TapiPassword);
+                user.LandVorwahl = GetAttribute(einstellungInfo, "landVorwahl", user.LandVorwahl);
+                user.PlusReplaceNummer = GetAttribute(einstellungInfo, "plusReplaceNummer", user.PlusReplaceNummer);
+                user.InterneLandVorwahl = GetAttribute(einstellungInfo, "interneLandVorwahl", user.InterneLandVorwahl);
             }
         }
 
@@ -235,6 +247,9 @@ namespace JalleVan.Local.Configurator
                 d.SetAttribute("aktiv", "true");
             else
                 d.SetAttribute("aktiv", "false");
+            d.SetAttribute("loginAktiv", user.UseProxyLogin.ToString());
+            d.SetAttribute("login", user.ProxyLogin);
+            d.SetAttribute("passwort", Base64Helper.base64Encode(user.ProxyPassword));
 
             XmlElement u = (XmlElement)doc.SelectSingleNode("//einstellungen-data");
             // RemoveChild on login-data assumes the found node is its child; a stray
@@ -261,6 +276,14 @@ namespace JalleVan.Local.Configurator
             u.SetAttribute("dialableNummer", user.DialableNummer.ToString());
             u.SetAttribute("isGenauerTreffer", user.IsGenauerTreffer.ToString());
             u.SetAttribute("minAnzahlZiffernZumVergleich", user.MinAnzahlZiffernZumVergleich.ToString());
+            u.SetAttribute("server", user.Server);
+            u.SetAttribute("serverPort", user.ServerPort.ToString());
+            u.SetAttribute("listenerPort", user.ListenerPort.ToString());
+            u.SetAttribute("tapiLogin", user.TapiLogin);
+            u.SetAttribute("tapiPasswort", Base64Helper.base64Encode(user.TapiPassword));
+            u.SetAttribute("landVorwahl", user.LandVorwahl);
+            u.SetAttribute("plusReplaceNummer", user.PlusReplaceNummer);
+            u.SetAttribute("interneLandVorwahl", user.InterneLandVorwahl);
         }
 
         /// <summary>

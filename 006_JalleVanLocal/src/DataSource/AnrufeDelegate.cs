@@ -1,7 +1,8 @@
+using System;
 using System.Data;
 using Sellezo.DataSource.Basis;
 
-namespace JalleVan.Local.DataSource
+namespace JalleVan.Client.DataSource
 {
     /// <summary>
     /// Each operation builds a fresh adapter from AnruferDataAdapterFactory, so no adapter or
@@ -37,6 +38,26 @@ namespace JalleVan.Local.DataSource
             db.Fill(ds);
             // Only the Anruf table is returned, though Fill may load other tables of the AnrufeDs.
             return ds.Anruf;
+        }
+
+        /// <summary>
+        /// The stored call with this anrUID, in an Anruf table that is empty when there is none.
+        /// </summary>
+        public override DataTable GetDaten(Guid guID)
+        {
+            AnrufeDs ds = new AnrufeDs();
+            GetDaten(ds, guID);
+            return ds.Anruf;
+        }
+
+        public override void GetDaten(DataSet ds, Guid guID)
+        {
+            AnrufeDs alle = new AnrufeDs();
+            GetDaten(alle);
+            foreach (AnrufeDs.AnrufRow row in alle.Anruf.Select("anrUID = '" + guID + "'"))
+            {
+                ds.Tables["Anruf"].ImportRow(row);
+            }
         }
 
         public override void GetDaten(DataSet ds)

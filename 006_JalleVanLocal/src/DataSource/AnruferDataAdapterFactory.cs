@@ -1,9 +1,9 @@
-using JalleVan.Local.Properties;
+using JalleVan.Client.Properties;
 using Sellezo.DataSource.Basis;
 
 
 
-namespace JalleVan.Local.DataSource
+namespace JalleVan.Client.DataSource
 {
     public class AnruferDataAdapterFactory
     {

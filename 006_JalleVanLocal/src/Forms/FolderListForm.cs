@@ -2,12 +2,12 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using JalleVan.Local.Resources;
+using JalleVan.Client.Resources;
 using System.Collections.Generic;
 using System.Text;
-using JalleVan.Local.Basis;
+using JalleVan.Client.Basis;
 
-namespace JalleVan.Local.Forms
+namespace JalleVan.Client.Forms
 {
     /// <summary>
     /// anzeigen, welche Ordner, in dem die Kontakte angelegt werden sollen.
@@ -33,7 +33,7 @@ namespace JalleVan.Local.Forms
         private System.ComponentModel.IContainer components;
 
 
-        private JalleVan.Local.Resources.ResManager res = ResManager.Instance();
+        private JalleVan.Client.Resources.ResManager res = ResManager.Instance();
 
         #endregion
 

@@ -2,13 +2,13 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Sellezo.Utils.Outlook;
-using JalleVan.Local.Protokoll;
+using JalleVan.Client.Utils;
 
 using System.Reflection;
 using Sellezo.Utils.Interop;
-using JalleVan.Local.Forms;
+using JalleVan.Client.Forms;
 
-namespace JalleVan.Local.Outlook
+namespace JalleVan.Client.Outlook
 {
     public class CreateKontaktR
     {

@@ -1,10 +1,10 @@
 using System;
 using Sellezo.Utils.Outlook;
 using System.Runtime.InteropServices;
-using JalleVan.Local.Prefs;
+using JalleVan.Client.Prefs;
 using Sellezo.Utils.Telefon;
 
-namespace JalleVan.Local.Outlook
+namespace JalleVan.Client.Outlook
 {
     ////////////////////////////////////////////////////////////////////////
     /// sucht aus dem Outlook den Kontakt
@@ -81,20 +81,20 @@ namespace JalleVan.Local.Outlook
                     {
                         SellezoRDOFolder root = store.IPMRootFolder;
 
-                        JalleVan.Local.Protokoll.ProtokollHandler.Debug(String.Format("Store {0} Folder {1}",
+                        JalleVan.Client.Utils.ProtokollHandler.Debug(String.Format("Store {0} Folder {1}",
                             store.Name, root.Name));
 
                         Initialise(root);
                     }
                     catch (Exception e)
                     {
-                        JalleVan.Local.Protokoll.ProtokollHandler.Exception(e);
+                        JalleVan.Client.Utils.ProtokollHandler.Exception(e);
                     }
                 }
             }
             catch (Exception e)
             {
-                JalleVan.Local.Protokoll.ProtokollHandler.Exception(e);
+                JalleVan.Client.Utils.ProtokollHandler.Exception(e);
             }
 
             // Suche komplett beendet
@@ -115,7 +115,7 @@ namespace JalleVan.Local.Outlook
                 try
                 {
                     SellezoRDOFolder folder = new SellezoRDOFolder(o);
-                    JalleVan.Local.Protokoll.ProtokollHandler.Debug(String.Format("Folder {0}", folder.Parent.Name));
+                    JalleVan.Client.Utils.ProtokollHandler.Debug(String.Format("Folder {0}", folder.Parent.Name));
 
                     // Only folders whose default item type is contact are scanned, but every
                     // folder is still descended into.
@@ -129,7 +129,7 @@ namespace JalleVan.Local.Outlook
                 }
                 catch (Exception e)
                 {
-                    JalleVan.Local.Protokoll.ProtokollHandler.Exception(e);
+                    JalleVan.Client.Utils.ProtokollHandler.Exception(e);
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace JalleVan.Local.Outlook
                 {
                     OutlookContactItem copItem = new OutlookContactItem(copO);
 
-                    JalleVan.Local.Protokoll.ProtokollHandler.Debug(String.Format("Kontakt Name {0}", copItem.Fullname()));
+                    JalleVan.Client.Utils.ProtokollHandler.Debug(String.Format("Kontakt Name {0}", copItem.Fullname()));
 
                     int level = 0;
                     // Internal calls always require an exact match, whatever the user setting
@@ -168,7 +168,7 @@ namespace JalleVan.Local.Outlook
                 }
                 catch (Exception e)
                 {
-                    JalleVan.Local.Protokoll.ProtokollHandler.Exception(e);
+                    JalleVan.Client.Utils.ProtokollHandler.Exception(e);
                 }
             }
         }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using Sellezo.Utils.Interop;
 
-namespace JalleVan.Local.Outlook
+namespace JalleVan.Client.Outlook
 {
     public class ShowContaktR
     {

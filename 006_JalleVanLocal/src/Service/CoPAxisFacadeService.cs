@@ -1,9 +1,9 @@
 using System.Net;
 using System.ServiceModel;
-using JalleVan.Local.CoPAxisFacade;
-using JalleVan.Local.Prefs;
+using JalleVan.Client.CoPAxisFacade;
+using JalleVan.Client.Prefs;
 
-namespace JalleVan.Local.Service
+namespace JalleVan.Client.Service
 {
     public class CoPAxisFacadeService
     {

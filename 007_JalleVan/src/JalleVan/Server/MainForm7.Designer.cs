@@ -186,6 +186,7 @@ namespace JalleVan.Server {
          this.listBox1.ScrollAlwaysVisible = true;
          this.listBox1.Size = new System.Drawing.Size(638, 264);
          this.listBox1.TabIndex = 1;
+         this.listBox1.ContextMenuStrip = this.menuContext;
          // 
          // openFileDialog
          // 

@@ -1,0 +1,31 @@
+/* Stand-in for Windows' user32.dll on X11: mouse_event, which HiddenForm calls to turn a left
+   click on the tray icon into a right click. The mouse buttons are pressed and released through
+   the XTest extension at the pointer's position on the display in DISPLAY. */
+#include <X11/Xlib.h>
+#include <dlfcn.h>
+
+#define MOUSEEVENTF_LEFTDOWN  0x02
+#define MOUSEEVENTF_LEFTUP    0x04
+#define MOUSEEVENTF_RIGHTDOWN 0x08
+#define MOUSEEVENTF_RIGHTUP   0x10
+
+typedef int (*FakeButton)(Display *, unsigned int, Bool, unsigned long);
+
+void mouse_event(long dwFlags, long dx, long dy, long cButtons, long dwExtraInfo)
+{
+    void *xtst = dlopen("libXtst.so.6", RTLD_LAZY);
+    if (!xtst)
+        return;
+    FakeButton fake = (FakeButton)dlsym(xtst, "XTestFakeButtonEvent");
+    Display *display = XOpenDisplay(NULL);
+    if (fake && display) {
+        if (dwFlags & MOUSEEVENTF_LEFTDOWN)  fake(display, 1, True, CurrentTime);
+        if (dwFlags & MOUSEEVENTF_LEFTUP)    fake(display, 1, False, CurrentTime);
+        if (dwFlags & MOUSEEVENTF_RIGHTDOWN) fake(display, 3, True, CurrentTime);
+        if (dwFlags & MOUSEEVENTF_RIGHTUP)   fake(display, 3, False, CurrentTime);
+        XFlush(display);
+    }
+    if (display)
+        XCloseDisplay(display);
+    dlclose(xtst);
+}
