@@ -331,7 +331,7 @@ namespace JalleVan.Client
         /// Reads the default command of the HTTP class and reduces it to the program path. For
         /// example, a value of "C:\Prog\Web.exe" -- "%1" becomes c:\prog\web.exe: it is
         /// lower-cased, cut after the last ".exe", and the quotes are removed. A value already
-        /// ending in "exe" is used as read.
+        /// ending in "exe", or naming no ".exe" at all, is used as read.
         /// </summary>
         private String GetDefaultBrowser()
         {
@@ -345,7 +345,7 @@ namespace JalleVan.Client
                     browser = key.GetValue(null).ToString().ToLower();                    
                     
                 }
-                if (!(browser.EndsWith("exe")))
+                if (!(browser.EndsWith("exe")) && browser.Contains(".exe"))
                 {
                     //get rid of everything after the ".exe"
                     browser = browser.Substring(0, browser.LastIndexOf(".exe") + 4);
