@@ -1,7 +1,10 @@
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Diagnostics;
+using System.Threading;
 using Sellezo.Utils.Host;
+using Sellezo.Utils.Processe;
 using Sellezo.Utils.Telefon;
 using Xunit;
 
@@ -39,6 +42,23 @@ namespace Sellezo.Tests
             finally
             {
                 listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void AProgramIsAlreadyRunningOnlyWhileAnotherProcessRunsIt()
+        {
+            ProcessInfo info = new ProcessInfo();
+            Assert.False(info.IsAlreadyRunning("CoPTel.Sleeper"));
+            Process other = Process.Start(new ProcessStartInfo("bash", "-c \"exec -a /tmp/CoPTel.Sleeper.exe sleep 30\"") { UseShellExecute = false });
+            try
+            {
+                Thread.Sleep(300);
+                Assert.True(info.IsAlreadyRunning("CoPTel.Sleeper"));
+            }
+            finally
+            {
+                other.Kill();
             }
         }
 
