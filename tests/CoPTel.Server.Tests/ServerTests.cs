@@ -38,7 +38,7 @@ namespace CoPTel.Server.Tests
             File.WriteAllText(Path.Combine(folder, "lines.txt"), "Line 201;201;audio\n");
             Environment.SetEnvironmentVariable("TAPI3_STUB_DIR", folder);
             CoPTapiConfig.ConfigFile = Path.Combine(folder, "Config.xml");
-            File.WriteAllText(CoPTapiConfig.ConfigFile, "<einstellungen listenerPort=\"" + ServerPort + "\">"
+            File.WriteAllText(CoPTapiConfig.ConfigFile, "<einstellungen listenerPort=\"" + ServerPort + "\" minLaenge=\"3\" interneVorwahl=\"0\" checkInterneVorwahl=\"True\" interneAnrufSignalisieren=\"True\">"
                 + "<line adressName=\"Line 201\" nummer=\"201\" name=\"Anna\" enabled=\"True\" login=\"anna\" passwort=\"geheim\" /></einstellungen>");
 
             // As on command 130: settings read again, lines opened, listener started.
@@ -93,6 +93,44 @@ namespace CoPTel.Server.Tests
 
             Assert.Equal(TapiAktionen.AktiveLines, info.Aktion);
             Assert.Equal("127.0.0.1", info.GetParameter("line201"));
+        }
+
+        [Fact]
+        public void RingingTellsTheLoggedInClientWithoutTheInternalPrefixAndFlagsShortNumbersInternal()
+        {
+            TcpListener client = new TcpListener(IPAddress.Loopback, ClientPort);
+            client.Start();
+            try
+            {
+                Send(new TapiMessage().CreateClientConnect("201", "127.0.0.1", ClientPort, "anna", "geheim"));
+                Assert.Equal(new[] { "123", "True" }, Ring("0123", client));
+                File.WriteAllText(Path.Combine(folder, "in", "2"), "hangup 201\n");
+                Thread.Sleep(300);
+                Assert.Equal(new[] { "301234567", "False" }, Ring("0301234567", client));
+            }
+            finally
+            {
+                client.Stop();
+            }
+        }
+
+        /// <summary>Rings line 201 and returns the number and internal flag of the IncomingCall the client gets.</summary>
+        private string[] Ring(string number, TcpListener client)
+        {
+            File.WriteAllText(Path.Combine(folder, "in", number), "ring 201 " + number + "\n");
+            for (int i = 0; i < 5; i++)
+            {
+                Assert.True(client.Server.Poll(5000000, SelectMode.SelectRead));
+                using (TcpClient connection = client.AcceptTcpClient())
+                {
+                    byte[] buffer = new byte[4096];
+                    int bytes = connection.GetStream().Read(buffer, 0, buffer.Length);
+                    TapiMessageInfo info = Parse(Encoding.UTF8.GetString(buffer, 0, bytes));
+                    if (info.Aktion == TapiAktionen.IncomingCall)
+                        return new[] { info.GetParameter("Nummer"), info.GetParameter("Interneanruf") };
+                }
+            }
+            return null;
         }
 
         [Fact]
