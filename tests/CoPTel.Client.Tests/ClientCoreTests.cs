@@ -130,6 +130,27 @@ namespace CoPTel.Client.Tests
         }
 
         [Fact]
+        public void IncomingCallIsStoredAndOpensTheActionWindowForTheNumber()
+        {
+            HiddenForm form = NewHiddenForm();
+            User.Instance().Line = "201";
+            User.Instance().CheckInCopTrack = false;
+            User.Instance().CheckImOutLook = false;
+            Call(form, "OnActivieren", this, new TapiMessage().CreateIncomingCall("0307654", false));
+
+            AnrufeDs.AnrufRow[] anrufe = (AnrufeDs.AnrufRow[])new AnrufeDelegate().GetDaten().Select("nummer = '0307654'");
+            Assert.Equal("Eingehender Anruf", Assert.Single(anrufe).status);
+            CopActionForm window = null;
+            for (int i = 0; i < 100 && window == null; i++, Thread.Sleep(100))
+                foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                    window = open as CopActionForm ?? window;
+            Assert.NotNull(window);
+            Assert.Equal("0307654", typeof(CopActionForm).GetField("nummer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window));
+            window.Invoke(new System.Windows.Forms.MethodInvoker(window.Close));
+            Close(form);
+        }
+
+        [Fact]
         public void DialSendsTheNumberNormalisedWithTheCountrySettingsToTheServer()
         {
             HiddenForm form = NewHiddenForm();
