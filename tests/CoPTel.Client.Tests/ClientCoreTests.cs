@@ -115,6 +115,31 @@ namespace CoPTel.Client.Tests
         }
 
         [Fact]
+        public void CallerListShowsTheStoredCallsAndCallsTheChosenOneBack()
+        {
+            HiddenForm form = NewHiddenForm();
+            User.Instance().Line = "201";
+            Call(form, "OnActivieren", this, new TapiMessage().CreateOutgingCallBack("0409876"));
+            JalleVan.Client.Forms.AnruferListeForm liste = new JalleVan.Client.Forms.AnruferListeForm(true);
+            string zurueck = null;
+            liste.OnCall += (sender, nummer) => zurueck = nummer;
+            liste.Show();
+            liste.RefreshAnrufeListe();
+
+            System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)typeof(JalleVan.Client.Forms.AnruferListeForm)
+                .GetField("gridView", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(liste);
+            foreach (System.Windows.Forms.DataGridViewRow row in grid.Rows)
+                if (((System.Data.DataRowView)row.DataBoundItem)["nummer"].Equals("0409876"))
+                    grid.CurrentCell = row.Cells[0];
+            ((System.Windows.Forms.Button)typeof(JalleVan.Client.Forms.AnruferListeForm)
+                .GetField("btnAnrufen", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(liste)).PerformClick();
+
+            Assert.Equal("0409876", zurueck);
+            liste.Close();
+            Close(form);
+        }
+
+        [Fact]
         public void ServerMessagesForAnOutgoingCallKeepOneCallThatEndsConnected()
         {
             HiddenForm form = NewHiddenForm();
