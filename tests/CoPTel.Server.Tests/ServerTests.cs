@@ -31,18 +31,25 @@ namespace CoPTel.Server.Tests
         private readonly string folder = Path.Combine(Path.GetTempPath(), "servertests-" + Guid.NewGuid().ToString("N"));
         private readonly string savedConfig = CoPTapiConfig.ConfigFile;
         private readonly TapiServer server = new TapiServer();
+        private readonly string licence;
+        private readonly string createdLicence;
 
         public ServerTests()
         {
             Directory.CreateDirectory(folder);
+            licence = server.GetLicensePath() + "\\" + server.AssemblyGuid();
             File.WriteAllText(Path.Combine(folder, "lines.txt"), "Line 201;201;audio\n");
             Environment.SetEnvironmentVariable("TAPI3_STUB_DIR", folder);
             CoPTapiConfig.ConfigFile = Path.Combine(folder, "Config.xml");
             File.WriteAllText(CoPTapiConfig.ConfigFile, "<einstellungen listenerPort=\"" + ServerPort + "\" minLaenge=\"3\" interneVorwahl=\"0\" checkInterneVorwahl=\"True\" interneAnrufSignalisieren=\"True\">"
                 + "<line adressName=\"Line 201\" nummer=\"201\" name=\"Anna\" enabled=\"True\" login=\"anna\" passwort=\"geheim\" /></einstellungen>");
 
-            // As on command 130: settings read again, lines opened, listener started.
-            server.Refresh();
+            // Started as the service starts it, behind the licence check: the demo licence is the one
+            // the admin window's first start writes.
+            if (!File.Exists(licence))
+                createdLicence = SettingsAndLicenceTests.SaveDemoLicense(licence, server.AssemblyGuid());
+            User.Refresh();
+            server.OnStart();
             for (int i = 0; i < 100 && !(User.Instance().TapiOpenLines.ContainsKey("Line 201") && Listening()); i++)
                 Thread.Sleep(100);
         }
@@ -50,6 +57,8 @@ namespace CoPTel.Server.Tests
         public void Dispose()
         {
             server.OnStop();
+            if (createdLicence != null)
+                File.Delete(createdLicence);
             User.Instance().TapiOpenLines.Clear();
             CoPTapiConfig.ConfigFile = savedConfig;
             User.Refresh();

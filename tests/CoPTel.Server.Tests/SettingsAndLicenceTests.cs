@@ -67,8 +67,13 @@ namespace CoPTel.Server.Tests
             Assert.ThrowsAny<Exception>(() => server.ValidateLicense(other, false));
         }
 
-        // As MainForm7.BuildDemoLicense builds it for this machine.
         private string SaveDemoLicense(string assemblyGuid)
+        {
+            return SaveDemoLicense(Path.Combine(folder, assemblyGuid), assemblyGuid);
+        }
+
+        // As MainForm7.BuildDemoLicense builds it for this machine.
+        internal static string SaveDemoLicense(string name, string assemblyGuid)
         {
             OpenLicenseFile file = new OpenLicenseFile(null, String.Empty);
             file.AssemblyGuid = assemblyGuid;
@@ -84,7 +89,6 @@ namespace CoPTel.Server.Tests
             usage.MaxUsageCount = 1;
             collection.Add(usage);
             file.Constraints = collection;
-            string name = Path.Combine(folder, assemblyGuid);
             new LicenseController(file, name, true).SaveLicense();
             return name;
         }
