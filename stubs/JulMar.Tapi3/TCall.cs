@@ -30,8 +30,6 @@ namespace JulMar.Tapi3
         /// <summary>Who was called: the line's own number for incoming calls, the dialled number for outgoing ones.</summary>
         public string CalledNumber { get { return calledNumber; } }
 
-        public CALL_STATE CallState { get { return State; } }
-
         /// <summary>
         /// Dials the number: it is written to dialled.txt in the stand-in's folder, the call goes in progress and then
         /// connected (the far end answers). Throws when the line already holds a call.

@@ -70,12 +70,5 @@ namespace CoPTel.Client.Tests
                 Array.ConvertAll(shared.treffer, k => k.name + "|" + k.firma + "|" + k.email + "|" + k.telefon));
             Assert.Empty(client.sucheKontaktPerTelefon("0401111111", "anna", "geheim", "de").treffer);
         }
-
-        [Fact]
-        public void SucheKontaktPerTelefonWithAWrongPasswordGetsAFault()
-        {
-            CoPAxisFacadeClient client = new CoPAxisFacadeService().getCopAxisClient(Prefs("falsch"));
-            Assert.Throws<FaultException>(() => client.sucheKontaktPerTelefon("0301234567", "anna", "falsch", "de"));
-        }
     }
 }

@@ -23,8 +23,7 @@ namespace CoPTel.Server.Tests
     public class ServerTests : IDisposable
     {
         // A port the server answered on stays in TIME_WAIT a while, which the listener's free-port
-        // check counts as taken: each test takes a port of 21530-21549 that the check finds free.
-        private static int lastPort = 21529;
+        // check counts as taken: each test takes a port that the check finds free.
         private readonly int ServerPort = FreePort();
         private const int ClientPort = 21550;
 
@@ -127,6 +126,13 @@ namespace CoPTel.Server.Tests
         private string[] Ring(string number, TcpListener client)
         {
             File.WriteAllText(Path.Combine(folder, "in", number), "ring 201 " + number + "\n");
+            TapiMessageInfo info = Receive(client, TapiAktionen.IncomingCall);
+            return new[] { info.GetParameter("Nummer"), info.GetParameter("Interneanruf") };
+        }
+
+        /// <summary>The first message of the given action that the server sends to the client's listener.</summary>
+        private static TapiMessageInfo Receive(TcpListener client, TapiAktionen aktion)
+        {
             for (int i = 0; i < 5; i++)
             {
                 Assert.True(client.Server.Poll(5000000, SelectMode.SelectRead));
@@ -135,11 +141,32 @@ namespace CoPTel.Server.Tests
                     byte[] buffer = new byte[4096];
                     int bytes = connection.GetStream().Read(buffer, 0, buffer.Length);
                     TapiMessageInfo info = Parse(Encoding.UTF8.GetString(buffer, 0, bytes));
-                    if (info.Aktion == TapiAktionen.IncomingCall)
-                        return new[] { info.GetParameter("Nummer"), info.GetParameter("Interneanruf") };
+                    if (info.Aktion == aktion)
+                        return info;
                 }
             }
             return null;
+        }
+
+        [Fact]
+        public void DialOnTheClientsLineIsRecordedByThePhoneAndAnsweredToTheClient()
+        {
+            TcpListener client = new TcpListener(IPAddress.Loopback, ClientPort);
+            client.Start();
+            try
+            {
+                Send(new TapiMessage().CreateClientConnect("201", "127.0.0.1", ClientPort, "anna", "geheim"));
+
+                Assert.Equal("", Send(new TapiMessage().CreateCall("201", "0897654321", "127.0.0.1", ClientPort)));
+
+                TapiMessageInfo answer = Receive(client, TapiAktionen.OnCallWait);
+                Assert.Equal("True", answer.GetParameter("IsOK"));
+                Assert.Contains("0897654321", File.ReadAllText(Path.Combine(folder, "dialled.txt")));
+            }
+            finally
+            {
+                client.Stop();
+            }
         }
 
         [Fact]
@@ -172,13 +199,15 @@ namespace CoPTel.Server.Tests
         private static int FreePort()
         {
             Dictionary<int, int> taken = new HostInfo().GetOffenePorts();
-            for (int i = 0; i < 20; i++)
+            while (true)
             {
-                lastPort = lastPort < 21549 ? lastPort + 1 : 21530;
-                if (!taken.ContainsKey(lastPort))
-                    break;
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                if (!taken.ContainsKey(port))
+                    return port;
             }
-            return lastPort;
         }
 
         private static TapiMessageInfo Parse(string message)

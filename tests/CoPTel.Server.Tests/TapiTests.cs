@@ -38,39 +38,6 @@ namespace CoPTel.Server.Tests
         }
 
         [Fact]
-        public void RingingAnEnabledLineRaisesIncommingCall()
-        {
-            TapiListener listener = new TapiListener();
-            string got = null;
-            ManualResetEvent rung = new ManualResetEvent(false);
-            listener.OnIncommingCall += (sender, number, addressName) => { got = number + "|" + addressName; rung.Set(); };
-            listener.DoStart();
-
-            File.WriteAllText(Path.Combine(folder, "in", "1"), "ring 201 0301234567\n");
-
-            Assert.True(rung.WaitOne(5000));
-            Assert.Equal("0301234567|Line 201", got);
-        }
-
-        [Fact]
-        public void DiallingRecordsTheNumberAndConnects()
-        {
-            new TapiListener().DoStart();
-            CallTelefon call = new CallTelefon();
-            string got = null;
-            call.OnConnected += (sender, anrufer, nummer, ip, port) => got = anrufer + "|" + nummer + "|" + ip + "|" + port;
-            call.Anrufer = "201";
-            call.Nummer = "0301234567";
-            call.IP = "127.0.0.1";
-            call.Port = 21650;
-
-            call.doCall();
-
-            Assert.Equal("201|0301234567|127.0.0.1|21650", got);
-            Assert.Contains("201\tLine 201\t0301234567", File.ReadAllText(Path.Combine(folder, "dialled.txt")));
-        }
-
-        [Fact]
         public void DisabledLineStaysClosedAndCannotDial()
         {
             new TapiListener().DoStart();
