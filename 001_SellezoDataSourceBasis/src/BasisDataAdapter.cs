@@ -94,7 +94,10 @@ namespace Sellezo.DataSource.Basis
         /// Der Benutzer als <see cref="string"/>.</param>
         public void SetDeleteStatus(DataRow row, string user)
         {
-            row.Delete();
+            if (row.RowState == DataRowState.Added)
+                row.Delete();
+            else
+                SetDeleteInfo(row, user);
         }
 
         /// <summary>
