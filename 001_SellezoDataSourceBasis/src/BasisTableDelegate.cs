@@ -195,7 +195,7 @@ namespace Sellezo.DataSource.Basis
         /// Eine <see cref="DataTable"/>.</param>
         public void SetDeleteStatus(DataTable table)
         {
-            for(int i = 0;i < table.Rows.Count;i++)
+            for(int i = table.Rows.Count - 1;i >= 0;i--)
                 SetDeleteStatus(table.Rows[i]);
         }
 
