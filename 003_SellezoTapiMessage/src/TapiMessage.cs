@@ -56,6 +56,7 @@ namespace Sellezo.Tapi.Message
         /// <param name="function">Name der Funktion</param>
         protected XmlElement CreateBaseMessage(object function)
         {
+            doc.RemoveAll();
             XmlElement root = doc.CreateElement(messageType);
             doc.AppendChild(root);
 
