@@ -635,7 +635,7 @@ namespace JalleVan.Client
             // 
             // txtProxyUser
             // 
-            this.txtProxyUser.Location = new System.Drawing.Point(156, 273);
+            this.txtProxyUser.Location = new System.Drawing.Point(156, 247);
             this.txtProxyUser.Name = "txtProxyUser";
             this.txtProxyUser.Size = new System.Drawing.Size(242, 20);
             this.txtProxyUser.TabIndex = 16;
@@ -643,7 +643,7 @@ namespace JalleVan.Client
             // 
             // txtProxyPasswort
             // 
-            this.txtProxyPasswort.Location = new System.Drawing.Point(156, 247);
+            this.txtProxyPasswort.Location = new System.Drawing.Point(156, 273);
             this.txtProxyPasswort.Name = "txtProxyPasswort";
             this.txtProxyPasswort.Size = new System.Drawing.Size(242, 20);
             this.txtProxyPasswort.TabIndex = 15;
