@@ -152,7 +152,8 @@ namespace JalleVan.Client
                     action.Caption = aktionResult;
                 }
 
-                lstActions.Items.Add(action, action.Visible);
+                // The list holds copies, so toggling a check changes the settings only on save.
+                lstActions.Items.Add(new CopAction(action.Name, action.Caption, action.Visible), action.Visible);
             }
 
             // Set only after every control is filled. From here on, user edits mark the dialog as
@@ -340,7 +341,8 @@ namespace JalleVan.Client
 
         /// <summary>
         /// Reads every field into the given User. Port and digit fields go through Convert.ToInt32
-        /// after trimming, so non-numeric text throws FormatException here.
+        /// after trimming, so non-numeric text throws FormatException here. Empty proxy and
+        /// listener ports keep the user's value.
         /// </summary>
         private void SetValue(User user)
         {
@@ -353,15 +355,24 @@ namespace JalleVan.Client
             {
                 user.UseProxy = true;
                 user.ProxyUrl = txtProxyUrl.Text;
-                user.ProxyPort = Convert.ToInt32(txtProxyPort.Text.Trim());
+                if (txtProxyPort.Text.Trim() != "")
+                {
+                    user.ProxyPort = Convert.ToInt32(txtProxyPort.Text.Trim());
+                }
 
-                // The proxy login fields are written only when both the proxy and the login check
-                // box are selected.
+                // With the login check box clear, the proxy login is switched off and its fields
+                // are cleared.
                 if (chkUseProxyUser.Checked)
                 {
                     user.UseProxyLogin = true;
                     user.ProxyLogin = txtProxyUser.Text;
                     user.ProxyPassword = txtProxyPasswort.Text;
+                }
+                else
+                {
+                    user.UseProxyLogin = false;
+                    user.ProxyLogin = "";
+                    user.ProxyPassword = "";
                 }
             }
             else
@@ -393,8 +404,14 @@ namespace JalleVan.Client
 
 
             user.CheckInCopTrack = chkCheckInCopTrack.Checked;
-            user.ListenerPort = Convert.ToInt32(txtListenerPort.Text.Trim());
-            user.HttpListenerPort = Convert.ToInt32(txtHttpListenerPort.Text.Trim());
+            if (txtListenerPort.Text.Trim() != "")
+            {
+                user.ListenerPort = Convert.ToInt32(txtListenerPort.Text.Trim());
+            }
+            if (txtHttpListenerPort.Text.Trim() != "")
+            {
+                user.HttpListenerPort = Convert.ToInt32(txtHttpListenerPort.Text.Trim());
+            }
             user.Server = txtServer.Text;
             user.ServerPort = Convert.ToInt32(txtServerPort.Text.Trim());
 
@@ -479,16 +496,17 @@ namespace JalleVan.Client
 
         private void btnCheck_Click(object sender, EventArgs e)
         {
-            // A fresh User is filled from the form so the connection test runs on the values being
-            // edited without writing them into the shared settings instance.
-            User user = new User();
-            SetValue(user);
-
-            CoPAxisFacadeService service = new CoPAxisFacadeService();
-            CoPAxisFacadeClient client = service.getCopAxisClient(user);
-            // Any exception from the check is shown as the same error message as a false result.
+            // Any exception, from reading the fields or from the check, is shown as the same error
+            // message as a false result.
             try
             {
+                // A fresh User is filled from the form so the connection test runs on the values
+                // being edited without writing them into the shared settings instance.
+                User user = new User();
+                SetValue(user);
+
+                CoPAxisFacadeService service = new CoPAxisFacadeService();
+                CoPAxisFacadeClient client = service.getCopAxisClient(user);
                 if (client.checkConnection())
                 {
                     MessageBox.Show(ResManager.Instance().GetString("EinstellungenForm.CopTrack.Connection.OK"));
@@ -588,6 +606,7 @@ namespace JalleVan.Client
             // in the list is changed directly, and SetValue later reads Visible from it.
             if (isEditModus)
             {
+                isChange = true;
                 CopAction action = ((CopAction)lstActions.Items[e.Index]);
                 if (e.NewValue == CheckState.Checked)
                 {

@@ -91,6 +91,41 @@ namespace CoPTel.Client.Tests
             Assert.DoesNotContain("geheim", datei);
         }
 
+        private static T Field<T>(EinstellungenForm form, string name)
+        {
+            return (T)typeof(EinstellungenForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void SettingsWindowChangesTheSettingsOnlyOnSaveKeepsAnEmptyPortAndTurnsTheProxyLoginOff()
+        {
+            User user = User.Instance();
+            user.UseProxy = true;
+            user.ProxyUrl = "proxy";
+            user.ProxyPort = 3128;
+            user.UseProxyLogin = true;
+            user.ProxyLogin = "bert";
+            user.ProxyPassword = "pw";
+            user.Actions = new CopAction[] { new CopAction("Anruf", "Anruf erfassen", true) };
+            EinstellungenForm settings = new EinstellungenForm();
+            settings.Show();
+
+            Field<System.Windows.Forms.CheckedListBox>(settings, "lstActions").SetItemChecked(0, false);
+            Assert.True(user.Actions[0].Visible);
+            Field<System.Windows.Forms.TextBox>(settings, "txtProxyPort").Text = "";
+            Field<System.Windows.Forms.CheckBox>(settings, "chkUseProxyUser").Checked = false;
+            typeof(EinstellungenForm).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(settings, new object[] { null, EventArgs.Empty });
+
+            Assert.False(user.Actions[0].Visible);
+            Assert.Equal(3128, user.ProxyPort);
+            Assert.False(user.UseProxyLogin);
+            Assert.Equal("", user.ProxyLogin);
+            settings.Dispose();
+            user.UseProxy = false;
+            user.UseProxyLogin = false;
+            new CopTrackConfig().SaveCopEinstellungen(user);
+        }
+
         [Fact]
         public void AnrufeDelegateStoresACallAndReadsItBackUpdatedByItsId()
         {
