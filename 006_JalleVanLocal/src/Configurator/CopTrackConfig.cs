@@ -87,11 +87,14 @@ namespace JalleVan.Client.Configurator
         {
             XmlNode actionRoot = GetActionsRoot(doc);
 
+            // A null actions array, which ReadCopEinstellungen leaves in place when the
+            // coptrack section is missing or reading it threw, keeps the stored actions.
+            if (actions == null)
+                return;
+
             // Alles löschen
             actionRoot.RemoveAll();
 
-            // Fails if actions is null, which ReadCopEinstellungen leaves in place when the
-            // coptrack section is missing or reading it threw.
             for (int zaehler = 0; zaehler < actions.Length; zaehler++)
             {
                 XmlElement add = doc.CreateElement("add");
