@@ -556,6 +556,12 @@ namespace JalleVan.Client
 
         void find_OnSucheFinish(object sender)
         {
+            // Raised on the search thread: the grid's table and the controls change on the UI thread.
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action<object>(this.find_OnSucheFinish), sender);
+                return;
+            }
             int anzahl = 0;
             // At this point the table holds exactly the level 0 hits.
             if (this.copActionDS.OutlookKontakt.Rows.Count > 0)

@@ -522,6 +522,11 @@ namespace JalleVan.Local.Forms
         /// <param name="sender">FindContact</param>
         private void find_OnSucheFinish(object sender)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<object>(find_OnSucheFinish), sender);
+                return;
+            }
             int anzahl = 0;
             if (copActionDS.OutlookKontakt.Rows.Count > 0)
             {
