@@ -645,7 +645,7 @@ namespace JalleVan.Local.Forms
             // lblProxyPasswort
             // 
             this.lblProxyPasswort.AutoSize = true;
-            this.lblProxyPasswort.Location = new System.Drawing.Point(20, 278);
+            this.lblProxyPasswort.Location = new System.Drawing.Point(20, 252);
             this.lblProxyPasswort.Name = "lblProxyPasswort";
             this.lblProxyPasswort.Size = new System.Drawing.Size(50, 13);
             this.lblProxyPasswort.TabIndex = 14;
@@ -654,7 +654,7 @@ namespace JalleVan.Local.Forms
             // lblProxyUser
             // 
             this.lblProxyUser.AutoSize = true;
-            this.lblProxyUser.Location = new System.Drawing.Point(20, 252);
+            this.lblProxyUser.Location = new System.Drawing.Point(20, 278);
             this.lblProxyUser.Name = "lblProxyUser";
             this.lblProxyUser.Size = new System.Drawing.Size(29, 13);
             this.lblProxyUser.TabIndex = 13;
