@@ -136,10 +136,10 @@ namespace JalleVan.Local.Forms
                         action.Caption = aktionName;
                     }
                 }
-                // The CopAction instances from user.Actions are added to the list as they are.
-                // Toggling a check in lstActions_ItemCheck therefore changes these same objects
-                // before Save is pressed.
-                this.lstActions.Items.Add(action, action.Visible);
+                // Copies of the CopAction instances from user.Actions are added to the list.
+                // Toggling a check in lstActions_ItemCheck therefore changes only these copies
+                // until Save is pressed.
+                this.lstActions.Items.Add(new CopAction(action.Name, action.Caption, action.Visible), action.Visible);
             }
 
             
@@ -343,9 +343,9 @@ namespace JalleVan.Local.Forms
         }
 
         /// <summary>
-        /// Copies the control values into the given User. The proxy port, digit count and listener
-        /// port go through Convert.ToInt32, which throws FormatException on empty or non-numeric
-        /// text. The minimum length instead falls back to the user's existing value.
+        /// Copies the control values into the given User. The digit count goes through
+        /// Convert.ToInt32, which throws FormatException on empty or non-numeric text. The proxy
+        /// port, listener port and minimum length instead fall back to the user's existing value.
         /// </summary>
         private void SetValue(User user)
         {
@@ -357,14 +357,20 @@ namespace JalleVan.Local.Forms
             {
                 user.UseProxy = true;
                 user.ProxyUrl = this.txtProxyUrl.Text;
-                user.ProxyPort = Convert.ToInt32(this.txtProxyPort.Text.Trim());
+                user.ProxyPort = this.GetInteger(this.txtProxyPort.Text.Trim(), user.ProxyPort);
                 // If the proxy is on but its login is unchecked, the UseProxyLogin, ProxyLogin and
-                // ProxyPassword fields on the user are left unchanged.
+                // ProxyPassword fields on the user are cleared.
                 if (this.chkUseProxyUser.Checked)
                 {
                     user.UseProxyLogin = true;
                     user.ProxyLogin = this.txtProxyUser.Text;
                     user.ProxyPassword = this.txtProxyPasswort.Text;
+                }
+                else
+                {
+                    user.UseProxyLogin = false;
+                    user.ProxyLogin = "";
+                    user.ProxyPassword = "";
                 }
             }
             else
@@ -392,7 +398,7 @@ namespace JalleVan.Local.Forms
             user.MinAnzahlZiffernZumVergleich = Convert.ToInt32(this.txtMinAnzahlVergleich.Text.Trim());
 
             user.CheckInCopTrack = this.chkCheckInCopTrack.Checked;
-            user.HttpListenerPort = Convert.ToInt32(this.txtHttpListenerPort.Text);
+            user.HttpListenerPort = this.GetInteger(this.txtHttpListenerPort.Text, user.HttpListenerPort);
             user.InverssucheLink1 = this.txtInverssucheLink1.Text;
             user.InverssucheLink2 = this.txtInverssucheLink2.Text;
             user.InverssucheLink3 = this.txtInverssucheLink3.Text;
@@ -486,13 +492,13 @@ namespace JalleVan.Local.Forms
         /// </summary>
         private void btnCheck_Click(object sender, EventArgs e)
         {
-            User userData = new User();
-            this.SetValue(userData);
-            CoPAxisFacadeService copService = new CoPAxisFacadeService();
-
-            CoPAxisFacadeClient copAxisClient = copService.getCopAxisClient(userData);
             try
             {
+                User userData = new User();
+                this.SetValue(userData);
+                CoPAxisFacadeService copService = new CoPAxisFacadeService();
+
+                CoPAxisFacadeClient copAxisClient = copService.getCopAxisClient(userData);
                 if (copAxisClient.checkConnection())
                 {
                     MessageBox.Show(ResManager.Instance().GetString("EinstellungenForm.CopTrack.Connection.OK"));
@@ -588,12 +594,13 @@ namespace JalleVan.Local.Forms
 
         /// <summary>
         /// ItemCheck fires before the check state changes, so e.NewValue gives the new state. The
-        /// CopAction in the list is updated directly, and isChange is not set.
+        /// CopAction in the list is updated directly, and isChange is set.
         /// </summary>
         private void lstActions_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             if (this.isEditModus)
             {
+                this.isChange = true;
                 CopAction action = (CopAction)this.lstActions.Items[e.Index];
                 if (e.NewValue == CheckState.Checked)
                 {
@@ -722,7 +729,7 @@ namespace JalleVan.Local.Forms
 
         private void txtHttpListenerPort_Validating(object sender, CancelEventArgs e)
         {
-            this.ValidatingIntVaue(sender, e, txtInterneVorwahl, "EinstellungenForm.HttpListenerPort.Validating.Error");
+            this.ValidatingIntVaue(sender, e, txtHttpListenerPort, "EinstellungenForm.HttpListenerPort.Validating.Error");
         }
 
         /// <summary>
@@ -767,12 +774,12 @@ namespace JalleVan.Local.Forms
 
         /// <summary>
         /// A value below 3 only produces a warning; the value itself is kept. For example, entering
-        /// 2 still stores 2 on save. Text that is not a number makes Convert.ToInt32 throw here.
+        /// 2 still stores 2 on save. Text that is not a number produces no warning here.
         /// </summary>
         private void txtMinAnzahlVergleich_Validated(object sender, EventArgs e)
         {
-            int anzahl = Convert.ToInt32(this.txtMinAnzahlVergleich.Text.Trim());
-            if (anzahl < 3)
+            int anzahl;
+            if (int.TryParse(this.txtMinAnzahlVergleich.Text.Trim(), out anzahl) && anzahl < 3)
             {
                 MessageBox.Show(ResManager.Instance().GetString("EinstellungenForm.MinAnzahlZiffernZumVergleich.Validating.ZuKlein"));
             }
