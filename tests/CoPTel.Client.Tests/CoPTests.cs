@@ -62,6 +62,21 @@ namespace CoPTel.Client.Tests
         }
 
         [Fact]
+        public void ProxyTurnedOffInTheSettingsIsNoLongerUsed()
+        {
+            User prefs = Prefs("geheim");
+            prefs.UseProxy = true;
+            prefs.ProxyUrl = "127.0.0.1";
+            prefs.ProxyPort = 1;
+            new CoPAxisFacadeService().getCopAxisClient(prefs);
+            prefs.UseProxy = false;
+            new CoPAxisFacadeService().getCopAxisClient(prefs);
+            // A loopback address bypasses any proxy, so the proxy is asked for a CoP server elsewhere.
+            Uri cop = new Uri("http://cop.example.org/cop-ws-axis/services/CoPAxisFacade");
+            Assert.NotEqual(new Uri("http://127.0.0.1:1/"), WebRequest.DefaultWebProxy.GetProxy(cop));
+        }
+
+        [Fact]
         public void SucheKontaktPerTelefonFindsTheContactsWithTheNumber()
         {
             CoPAxisFacadeClient client = new CoPAxisFacadeService().getCopAxisClient(Prefs("geheim"));

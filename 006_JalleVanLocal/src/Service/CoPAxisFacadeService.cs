@@ -23,10 +23,14 @@ namespace JalleVan.Client.Service
                 {
                     myProxy.Credentials = new NetworkCredential(user.ProxyLogin, user.ProxyPassword);
                 }
-                // This replaces the proxy for every WebRequest in the process, and it stays set on
-                // later calls where UseProxy is false.
+                // This replaces the proxy for every WebRequest in the process; later calls where
+                // UseProxy is false put the system proxy back.
                 WebRequest.DefaultWebProxy = myProxy;
                 b.UseDefaultWebProxy = true;
+            }
+            else
+            {
+                WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
             }
 
             var servicesFacade = new CoPAxisFacadeClient(b, new EndpointAddress(remoteAddress));
