@@ -349,7 +349,7 @@ namespace JalleVan.Client.CoPAxisFacade {
         }
     }
     
-    // The types from here on are repeats of 006's CoPAxisFacadeClient.cs, which builds them: kept out of the build.
+    // The types from here on are repeats of JalleVan.Local's CoPAxisFacadeClient.cs, which builds them: kept out of the build.
 #if COPAXIS_REPEATS
     [System.Xml.Serialization.SoapTypeAttribute(TypeName="lu.sellezo.cop.core.utility.status.VertragSucheStatus", Namespace="urn:CoPAxisFacade")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]

@@ -1,4 +1,4 @@
-// Proxy types that the generated code names and neither 005's nor 006's half holds, written in the generated form
+// Proxy types that the generated code names and neither half (here or in JalleVan.Local) holds, written in the generated form
 // with only what the other proxy types use of them.
 namespace JalleVan.Client.CoPAxisFacade {
     
