@@ -72,7 +72,7 @@ namespace CoPTel.Server.Tests
             return SaveDemoLicense(Path.Combine(folder, assemblyGuid), assemblyGuid);
         }
 
-        // As MainForm7.BuildDemoLicense builds it for this machine.
+        // As MainForm.BuildDemoLicense builds it for this machine.
         internal static string SaveDemoLicense(string name, string assemblyGuid)
         {
             OpenLicenseFile file = new OpenLicenseFile(null, String.Empty);

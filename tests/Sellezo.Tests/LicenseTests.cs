@@ -11,7 +11,7 @@ namespace Sellezo.Tests
         private const string Guid = "0f6e2a8c-1b3d-4c5e-9f70-8a1b2c3d4e5f";
         private const string Uid = "MDAtMTYtM0UtMkEtNEItNUM="; // as HostInfo.getMacBase64UID gives it
 
-        // As MainForm7.BuildDemoLicense builds and saves it, created at the given time.
+        // As MainForm.BuildDemoLicense builds and saves it, created at the given time.
         private static string SaveDemoLicense(DateTime start)
         {
             OpenLicenseFile file = new OpenLicenseFile(null, String.Empty);

@@ -28,7 +28,7 @@ namespace JalleVan.Server
             // As on Windows, an error in a window's event is shown and the window goes on (Mono
             // would end the program); it is also logged.
             Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
-            Application.Run(new MainForm7());
+            Application.Run(new MainForm());
         }
 
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)

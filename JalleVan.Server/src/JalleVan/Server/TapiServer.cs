@@ -127,9 +127,9 @@ namespace JalleVan.Server
             }
         }
 
-        private void client_OnError(object sender, string server, Exception ex)
+        private void client_OnError(object sender, string ip, Exception ex)
         {
-            DebugText(String.Format("Send Callback Exception Client {0} ", server) + ex.Message);
+            DebugText(String.Format("Send Callback Exception Client {0} ", ip) + ex.Message);
         }
 
         public void Refresh()

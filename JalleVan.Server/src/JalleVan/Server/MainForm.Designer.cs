@@ -1,5 +1,5 @@
 namespace JalleVan.Server {
-   partial class MainForm7 {
+   partial class MainForm {
       /// <summary>
       /// Required designer variable.
       /// </summary>
@@ -32,8 +32,8 @@ namespace JalleVan.Server {
          this.menuLicenseLaden = new System.Windows.Forms.ToolStripMenuItem();
          this.menuLicenseAnzeigen = new System.Windows.Forms.ToolStripMenuItem();
          this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-         this.menuEinstellungen2 = new System.Windows.Forms.ToolStripMenuItem();
-         this.menuInfo2 = new System.Windows.Forms.ToolStripMenuItem();
+         this.menuEinstellungen = new System.Windows.Forms.ToolStripMenuItem();
+         this.menuInfo = new System.Windows.Forms.ToolStripMenuItem();
          this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
          this.menuAnrufen = new System.Windows.Forms.ToolStripMenuItem();
          this.menuProtokolLeeren = new System.Windows.Forms.ToolStripMenuItem();
@@ -63,8 +63,8 @@ namespace JalleVan.Server {
             this.menuStop,
             this.menuLicense,
             this.toolStripSeparator1,
-            this.menuEinstellungen2,
-            this.menuInfo2,
+            this.menuEinstellungen,
+            this.menuInfo,
             this.toolStripSeparator2,
             this.menuAnrufen,
             this.menuProtokolLeeren,
@@ -125,21 +125,21 @@ namespace JalleVan.Server {
          this.toolStripSeparator1.Name = "toolStripSeparator1";
          this.toolStripSeparator1.Size = new System.Drawing.Size(156, 6);
          // 
-         // menuEinstellungen2
+         // menuEinstellungen
          // 
-         this.menuEinstellungen2.Image = global::JalleVan.Server.Properties.Resources.preferences;
-         this.menuEinstellungen2.Name = "menuEinstellungen2";
-         this.menuEinstellungen2.Size = new System.Drawing.Size(159, 22);
-         this.menuEinstellungen2.Text = "Einstellungen";
-         this.menuEinstellungen2.Click += new System.EventHandler(this.menuEinstellungen_Click);
+         this.menuEinstellungen.Image = global::JalleVan.Server.Properties.Resources.preferences;
+         this.menuEinstellungen.Name = "menuEinstellungen";
+         this.menuEinstellungen.Size = new System.Drawing.Size(159, 22);
+         this.menuEinstellungen.Text = "Einstellungen";
+         this.menuEinstellungen.Click += new System.EventHandler(this.menuEinstellungen_Click);
          // 
-         // menuInfo2
+         // menuInfo
          // 
-         this.menuInfo2.Image = global::JalleVan.Server.Properties.Resources.info;
-         this.menuInfo2.Name = "menuInfo2";
-         this.menuInfo2.Size = new System.Drawing.Size(159, 22);
-         this.menuInfo2.Text = "Info";
-         this.menuInfo2.Click += new System.EventHandler(this.menuInfo_Click);
+         this.menuInfo.Image = global::JalleVan.Server.Properties.Resources.info;
+         this.menuInfo.Name = "menuInfo";
+         this.menuInfo.Size = new System.Drawing.Size(159, 22);
+         this.menuInfo.Text = "Info";
+         this.menuInfo.Click += new System.EventHandler(this.menuInfo_Click);
          // 
          // toolStripSeparator2
          // 
@@ -277,7 +277,7 @@ namespace JalleVan.Server {
          this.menuToolInfo.Text = "Info";
          this.menuToolInfo.Click += new System.EventHandler(this.menuToolInfo_Click);
          // 
-         // MainForm7
+         // MainForm
          // 
          this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
          this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -285,9 +285,9 @@ namespace JalleVan.Server {
          this.Controls.Add(this.menuStrip);
          this.Controls.Add(this.listBox1);
          this.MainMenuStrip = this.menuStrip;
-         this.Name = "MainForm7";
-         this.Text = "MainForm7";
-         this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm7_FormClosed);
+         this.Name = "MainForm";
+         this.Text = "MainForm";
+         this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
          this.menuContext.ResumeLayout(false);
          ((System.ComponentModel.ISupportInitialize)(this.eventLog1)).EndInit();
          this.menuStrip.ResumeLayout(false);
@@ -300,7 +300,7 @@ namespace JalleVan.Server {
       #endregion
 
       private System.Windows.Forms.ContextMenuStrip menuContext;
-      private System.Windows.Forms.ToolStripMenuItem menuEinstellungen2;
+      private System.Windows.Forms.ToolStripMenuItem menuEinstellungen;
       private System.Windows.Forms.ToolStripMenuItem menuStart;
       private System.Windows.Forms.ToolStripMenuItem menuStop;
       private System.Windows.Forms.ToolStripMenuItem menuExit;
@@ -308,7 +308,7 @@ namespace JalleVan.Server {
       private System.Windows.Forms.ToolStripMenuItem menuAnrufen;
       private System.Windows.Forms.ToolStripMenuItem menuProtokolLeeren;
       private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-      private System.Windows.Forms.ToolStripMenuItem menuInfo2;
+      private System.Windows.Forms.ToolStripMenuItem menuInfo;
       private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
       private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
       private System.Windows.Forms.ToolStripMenuItem menuLicense;

@@ -22,7 +22,7 @@ using Sellezo.Utils.Assembly;
 using JalleVan.Server.Info;
 
 namespace JalleVan.Server {
-   public partial class MainForm7 : BasisForm {
+   public partial class MainForm : BasisForm {
       public delegate void DebugProgress(string message);
       public delegate void MessageProgress(string message);
       ResManager res = ResManager.Instance();
@@ -31,7 +31,7 @@ namespace JalleVan.Server {
       
 
       private bool debug;
-      private System.ServiceProcess.ServiceController sc;
+      private System.ServiceProcess.ServiceController serviceController;
 
       private const int MOUSEEVENTF_LEFTDOWN = 0x02;
       private const int MOUSEEVENTF_LEFTUP = 0x04;
@@ -42,7 +42,7 @@ namespace JalleVan.Server {
      CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
       public static extern void mouse_event(long dwFlags, long dx, long dy, long cButtons, long dwExtraInfo);
 
-      public MainForm7() {
+      public MainForm() {
          InitializeComponent();
 
          debug = Convert.ToBoolean(ConfigurationManager.AppSettings["Debug"]);
@@ -54,9 +54,9 @@ namespace JalleVan.Server {
          debugProgress = new DebugProgress(DebugText);
          messageProgress = new MessageProgress(MessageText);
 
-         // The name must match the installed service name; commands sent through sc go to this
+         // The name must match the installed service name; commands sent through serviceController go to this
          // service only.
-         sc = new System.ServiceProcess.ServiceController("CoPTel.Server");     
+         serviceController = new System.ServiceProcess.ServiceController("CoPTel.Server");     
          // On first run no licence file exists, so a 30-day demo licence is written before
          // CheckLicense reads it; without this CheckLicense would report the licence as not found.
          if (!File.Exists(GetLicenseName())) {
@@ -78,19 +78,19 @@ namespace JalleVan.Server {
 
          // OpenFileDialog
          this.openFileDialog.Title = res.GetString("_fenster.titel") + res.GetString("Lizenz.Open.FileDialog");
-         this.openFileDialog.Filter = System.Convert.ToString(res.GetString("Lizenz.Open.FileDialog.Types")) + " (*.lic)|*.lic|" + System.Convert.ToString(res.GetString("Lizenz.Open.FileDialog.Types.Alle")) + "(*.*)|*.*";
+         this.openFileDialog.Filter = res.GetString("Lizenz.Open.FileDialog.Types") + " (*.lic)|*.lic|" + res.GetString("Lizenz.Open.FileDialog.Types.Alle") + "(*.*)|*.*";
 
          // ContextMenu
-         this.menuEinstellungen2.Text =  res.GetString("ContextMenu.Einstellungen");
-         this.menuEinstellungen2.ToolTipText = res.GetString("ContextMenu.Einstellungen.Tooltip");
+         this.menuEinstellungen.Text =  res.GetString("ContextMenu.Einstellungen");
+         this.menuEinstellungen.ToolTipText = res.GetString("ContextMenu.Einstellungen.Tooltip");
          this.menuStart.Text = res.GetString("ContextMenu.Start");
          this.menuStart.ToolTipText = res.GetString("ContextMenu.Start.Tooltip");
          this.menuStop.Text = res.GetString("ContextMenu.Stop");
          this.menuStop.ToolTipText = res.GetString("ContextMenu.Stop.Tooltip");
          this.menuExit.Text = res.GetString("ContextMenu.Exit");
          this.menuExit.ToolTipText = res.GetString("ContextMenu.Exit.Tooltip");
-         this.menuInfo2.Text = res.GetString("ContextMenu.Info");
-         this.menuInfo2.ToolTipText = res.GetString("ContextMenu.Info.Tooltip");
+         this.menuInfo.Text = res.GetString("ContextMenu.Info");
+         this.menuInfo.ToolTipText = res.GetString("ContextMenu.Info.Tooltip");
          this.menuAnrufen.Text = res.GetString("ContextMenu.Call");
          this.menuAnrufen.ToolTipText = res.GetString("ContextMenu.Call.Tooltip");
          this.menuProtokolLeeren.Text = res.GetString("ContextMenu.Protokol.Leeren");
@@ -140,7 +140,7 @@ namespace JalleVan.Server {
       /// TAPI reports no devices.
       /// </summary>
       private void EinstellungenAnzeigen(object sender, System.EventArgs e) {
-         SortedDictionary<String, TapiLineInfo> directors = new SortedDictionary<String, TapiLineInfo>();
+         SortedDictionary<String, TapiLineInfo> audioLines = new SortedDictionary<String, TapiLineInfo>();
          JulMar.Tapi3.TTapi tapi = new JulMar.Tapi3.TTapi();
          
          if (tapi.Initialize() == 0) {
@@ -149,15 +149,15 @@ namespace JalleVan.Server {
          }
 
          foreach (JulMar.Tapi3.TAddress addr in tapi.Addresses) {
-            if ((addr.MediaTypes & JulMar.Tapi3.MediaTypes.TAPIMEDIATYPE_AUDIO) != 0 && !directors.ContainsKey(addr.AddressName)) {
-               directors.Add(addr.AddressName, new TapiLineInfo(addr.DialableAddress, addr.AddressName));
+            if ((addr.MediaTypes & JulMar.Tapi3.MediaTypes.TAPIMEDIATYPE_AUDIO) != 0 && !audioLines.ContainsKey(addr.AddressName)) {
+               audioLines.Add(addr.AddressName, new TapiLineInfo(addr.DialableAddress, addr.AddressName));
             }
          }
 
          {
-            EinstellungenForm form = new EinstellungenForm(directors);
+            EinstellungenForm form = new EinstellungenForm(audioLines);
             form.AfterUpdate += new EinstellungenForm.EventAfterUpdate(Einstellungen_AfterUpdate);
-            var jadda = form.ShowDialog();
+            form.ShowDialog();
          }
       }
 
@@ -251,13 +251,13 @@ namespace JalleVan.Server {
       /// which opens the context menu.
       /// </summary>
       public void DoMouseClick() {
-         int iScreenResX, iScreenResY;
+         int cursorX, cursorY;
 
          Point p = Cursor.Position;
-         iScreenResX = p.X;
-         iScreenResY = Cursor.Position.Y;
+         cursorX = p.X;
+         cursorY = Cursor.Position.Y;
 
-         mouse_event(MOUSEEVENTF_RIGHTDOWN | MOUSEEVENTF_RIGHTUP, iScreenResX, iScreenResY, 0, 0);
+         mouse_event(MOUSEEVENTF_RIGHTDOWN | MOUSEEVENTF_RIGHTUP, cursorX, cursorY, 0, 0);
       }
 
       /// <summary>
@@ -440,7 +440,7 @@ namespace JalleVan.Server {
          return path;
       }
 
-      private void MainForm7_FormClosed(object sender, FormClosedEventArgs e) {
+      private void MainForm_FormClosed(object sender, FormClosedEventArgs e) {
       }
 
       /// <summary>
@@ -492,7 +492,7 @@ namespace JalleVan.Server {
       /// </summary>
       private void DiestCommand(int nummer) {
          try {
-            this.sc.ExecuteCommand(nummer);
+            this.serviceController.ExecuteCommand(nummer);
          } catch{
          }
       }
