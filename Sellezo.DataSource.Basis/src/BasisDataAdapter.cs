@@ -326,8 +326,8 @@ namespace Sellezo.DataSource.Basis
             // The row must have a sysStatus column, or the indexer throws.
             if (row["sysStatus"] != DBNull.Value)
             {
-                int stat = 7;
-                int res = Convert.ToInt32(row["sysStatus"]) & stat;
+                int statusMask = 7;
+                int res = Convert.ToInt32(row["sysStatus"]) & statusMask;
                 status = (RowStatus)res;
             }
 

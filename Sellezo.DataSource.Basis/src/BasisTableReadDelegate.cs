@@ -104,8 +104,8 @@ namespace Sellezo.DataSource.Basis
 
 			if (row["sysStatus"] != DBNull.Value)
 			{
-				int stat = 7;
-				int res = Convert.ToInt32(row["sysStatus"]) & stat;
+				int statusMask = 7;
+				int res = Convert.ToInt32(row["sysStatus"]) & statusMask;
 				status = (RowStatus)res;
 			}
 

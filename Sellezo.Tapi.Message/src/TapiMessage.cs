@@ -91,11 +91,11 @@ namespace Sellezo.Tapi.Message
         #region Funktion AddAttribute
         protected void AddAttribute(XmlElement elem, string name, object value)
         {
-            XmlAttribute attributeType = doc.CreateAttribute(name);
+            XmlAttribute attribute = doc.CreateAttribute(name);
             // Null is not allowed here because ToString is called on the value. Booleans come out
             // as "True" or "False" and ints in the current culture.
-            attributeType.InnerText = value.ToString();
-            elem.Attributes.Append(attributeType);
+            attribute.InnerText = value.ToString();
+            elem.Attributes.Append(attribute);
         }
         #endregion
 
@@ -189,7 +189,7 @@ namespace Sellezo.Tapi.Message
         {
             TapiMessageInfo info = new TapiMessageInfo();
             info.Aktion = TapiAktionen.OnClientReConnect;            
-            info.SetParameter(Parameter.IP.ToString(), ip.ToString());
+            info.SetParameter(Parameter.IP.ToString(), ip);
             info.SetParameter(Parameter.Port.ToString(), port.ToString());
             if (msg != null)
                 info.SetParameter(Parameter.Message.ToString(), msg);
@@ -224,7 +224,7 @@ namespace Sellezo.Tapi.Message
             info.Aktion = TapiAktionen.OutgingCall;
             info.SetParameter(Parameter.Line.ToString(), line);
             info.SetParameter(Parameter.Nummer.ToString(), nummer);
-            info.SetParameter(Parameter.IP.ToString(), ip.ToString());
+            info.SetParameter(Parameter.IP.ToString(), ip);
             info.SetParameter(Parameter.Port.ToString(), port.ToString());
             string msgNachricht = CreateMessage(info);
             return msgNachricht;
@@ -236,7 +236,7 @@ namespace Sellezo.Tapi.Message
         {
             TapiMessageInfo info = new TapiMessageInfo();
             info.Aktion = TapiAktionen.IncomingCall;
-            info.SetParameter(Parameter.Nummer.ToString(), nummer.ToString());
+            info.SetParameter(Parameter.Nummer.ToString(), nummer);
             // The flag is sent as "True" or "False" under the key Interneanruf.
             info.SetParameter(Parameter.Interneanruf.ToString(), interneAnruf.ToString());
             string msgNachricht = CreateMessage(info);
@@ -249,7 +249,7 @@ namespace Sellezo.Tapi.Message
         {
             TapiMessageInfo info = new TapiMessageInfo();
             info.Aktion = TapiAktionen.Connected;
-            info.SetParameter(Parameter.Nummer.ToString(), nummer.ToString());
+            info.SetParameter(Parameter.Nummer.ToString(), nummer);
             string msgNachricht = CreateMessage(info);
             return msgNachricht;
         }
@@ -282,7 +282,7 @@ namespace Sellezo.Tapi.Message
             TapiMessageInfo info = new TapiMessageInfo();
             info.Aktion = TapiAktionen.GetAktiveLines;
             info.SetParameter(Parameter.Line.ToString(), line);
-            info.SetParameter(Parameter.IP.ToString(), ip.ToString());
+            info.SetParameter(Parameter.IP.ToString(), ip);
             info.SetParameter(Parameter.Port.ToString(), port.ToString());
             string msgNachricht = CreateMessage(info);
             return msgNachricht;
@@ -295,7 +295,7 @@ namespace Sellezo.Tapi.Message
             TapiMessageInfo info = new TapiMessageInfo();
             info.Aktion = TapiAktionen.RemoveGetAktiveLines;
             info.SetParameter(Parameter.Line.ToString(), line);
-            info.SetParameter(Parameter.IP.ToString(), ip.ToString());
+            info.SetParameter(Parameter.IP.ToString(), ip);
             info.SetParameter(Parameter.Port.ToString(), port.ToString());
             string msgNachricht = CreateMessage(info);
             return msgNachricht;
@@ -330,11 +330,11 @@ namespace Sellezo.Tapi.Message
             TapiMessageInfo info = new TapiMessageInfo();
             info.Aktion = TapiAktionen.ClientConnect;
             info.SetParameter(Parameter.Line.ToString(), line);
-            info.SetParameter(Parameter.IP.ToString(), ip.ToString());
+            info.SetParameter(Parameter.IP.ToString(), ip);
             info.SetParameter(Parameter.Port.ToString(), port.ToString());
-            info.SetParameter(Parameter.Login.ToString(), login.ToString());
+            info.SetParameter(Parameter.Login.ToString(), login);
             // The password is written as plain attribute text in the message.
-            info.SetParameter(Parameter.Passwort.ToString(), passwort.ToString());
+            info.SetParameter(Parameter.Passwort.ToString(), passwort);
             string msgNachricht = CreateMessage(info);
             return msgNachricht;
         }
@@ -371,7 +371,7 @@ namespace Sellezo.Tapi.Message
             TapiMessageInfo info = new TapiMessageInfo();
             info.Aktion = TapiAktionen.ClientDisconnect;
             info.SetParameter(Parameter.Line.ToString(), line);
-            info.SetParameter(Parameter.IP.ToString(), ip.ToString());
+            info.SetParameter(Parameter.IP.ToString(), ip);
             info.SetParameter(Parameter.Port.ToString(), port.ToString());
             string msgNachricht = CreateMessage(info);
             return msgNachricht;

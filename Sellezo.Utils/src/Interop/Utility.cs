@@ -95,33 +95,33 @@ namespace Sellezo.Utils.Interop
         }
 
 
-        public static object ObjectMethod(object item, string propName, object[] param)
+        public static object ObjectMethod(object item, string methodName, object[] param)
         {
-            return item.GetType().InvokeMember(propName, BindingFlags.InvokeMethod, null, item, param);
+            return item.GetType().InvokeMember(methodName, BindingFlags.InvokeMethod, null, item, param);
         }
 
         /// <summary>use the first/next structure to get all elements of a recordset</summary>
-        /// <param name="msg">the recordset object</param>
+        /// <param name="recordset">the recordset object</param>
         /// <returns>a list of objects</returns>
-        public static object[] GetList(object msg)
+        public static object[] GetList(object recordset)
         {
-            int cnt = GetCount(msg);
+            int cnt = GetCount(recordset);
             object[] result = new object[cnt];
             if (cnt > 0)
-                result[0] = msg.GetType().InvokeMember("GetFirst", BindingFlags.InvokeMethod, null, msg, null);
+                result[0] = recordset.GetType().InvokeMember("GetFirst", BindingFlags.InvokeMethod, null, recordset, null);
             for (int i = 1; i < cnt; i++)
             {
-                result[i] = msg.GetType().InvokeMember("GetNext", BindingFlags.InvokeMethod, null, msg, null);
+                result[i] = recordset.GetType().InvokeMember("GetNext", BindingFlags.InvokeMethod, null, recordset, null);
             }
             return result;
         }
 
         /// <summary>return the number of records</summary>
-        /// <param name="msg">a recordset object</param>
+        /// <param name="recordset">a recordset object</param>
         /// <returns>the number of records</returns>
-        public static int GetCount(object msg)
+        public static int GetCount(object recordset)
         {
-            return (int)msg.GetType().InvokeMember("Count", BindingFlags.GetProperty, null, msg, null);
+            return (int)recordset.GetType().InvokeMember("Count", BindingFlags.GetProperty, null, recordset, null);
         }
 
         public static string CheckFileName(string fileName)
