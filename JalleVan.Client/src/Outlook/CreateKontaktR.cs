@@ -33,9 +33,9 @@ namespace JalleVan.Client.Outlook
 
                 ProtokollHandler.Debug(string.Format("Folder {0}", folder.Parent.Name));
 
-                // Item type 2 is passed to AddItems for the new entry; the number is set as
+                // A contact item is added for the new entry; the number is set as
                 // business phone and the form shown non-modally.
-                object kontakt = folder.AddItems(2);
+                object kontakt = folder.AddItems(Constants.olContactItem);
 
                 kontakt.GetType().InvokeMember("BusinessTelephoneNumber", BindingFlags.SetProperty, null, kontakt, new object[] { nummer });
                 Utility.ObjectMethod(kontakt, "Display", new object[] { false });
