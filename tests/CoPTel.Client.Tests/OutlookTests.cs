@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CoPTel.Client.Tests
 {
-    /// <summary>The Outlook search and new contact (C9) on the RDO stand-in, with four contacts in two folders.</summary>
+    /// <summary>The Outlook search and new contact on the RDO stand-in, with four contacts in two folders.</summary>
     public class OutlookTests : IDisposable
     {
         private bool answered;
