@@ -9,7 +9,7 @@ namespace JalleVan.Client.CoPAxisFacade {
     using System.ComponentModel;
     
     
-    // The four types from here to #endif are repeats of JalleVan.Client's Reference.2.cs, which builds them: kept out of the build.
+    // The four types from here to #endif are repeats of JalleVan.Client's ArbeitsauftragDtos.cs, which builds them: kept out of the build.
 #if COPAXIS_REPEATS
     /// <remarks/>
     [System.SerializableAttribute()]
