@@ -64,7 +64,7 @@ namespace JalleVan.Client
             this.nummer = nummer;
             this.interneAnruf = interneAnruf;
             this.copActions = copActions;
-            this.Text = this.getCopUrl();
+            this.Text = this.getTitel();
             this.checkImCop = checkImCop;
             this.checkImOutlook = checkImOutlook;
 
@@ -189,9 +189,8 @@ namespace JalleVan.Client
         /// <summary>
         /// Returns the localized dialog title.
         /// </summary>
-        private String getCopUrl()
+        private String getTitel()
         {
-            User user = User.Instance();
             return ResManager.Instance().GetString("CopActionForm.Titel");
         }
 
@@ -272,7 +271,7 @@ namespace JalleVan.Client
             this.lnkInverssuche3.Text = user.Inverssuche3;
         }
 
-        #region CoP May 09
+        #region CoP-Links
 
         private String getCopLink()
         {
@@ -663,7 +662,7 @@ namespace JalleVan.Client
             create.Create(this.nummer);
         }
 
-        #region Inverssuche Anfang May 2009
+        #region Inverssuche
 
         private void lnkInverssuche1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -689,6 +688,6 @@ namespace JalleVan.Client
             this.startImBrowser(url);
         }
 
-        #endregion Inverssuche Ende May 2009
+        #endregion
     }
 }

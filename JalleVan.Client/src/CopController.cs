@@ -34,13 +34,13 @@ namespace JalleVan.Client
             User user = User.Instance(); 
             // The user's actions and tracking and calendar settings are read when the dialog
             // opens, not when the controller is built.
-            CopActionForm copFolder = new CopActionForm(this.nummer, this.interneAnruf, user.Actions, user.CheckInCopTrack, user.CheckImOutLook);
+            CopActionForm actionForm = new CopActionForm(this.nummer, this.interneAnruf, user.Actions, user.CheckInCopTrack, user.CheckImOutLook);
             if (this.formIcon != null)
             {
-                copFolder.Icon = this.formIcon; 
+                actionForm.Icon = this.formIcon; 
             }
             // Modal: this call blocks until the user closes the dialog.
-            copFolder.ShowDialog();
+            actionForm.ShowDialog();
         }
     }
 }

@@ -515,14 +515,14 @@ namespace JalleVan.Client
       #region mnuSuchen_Click
       private void mnuSuchen_Click(object sender, System.EventArgs e)
       {
-         SuchenForm desktopAlert = new SuchenForm();
-         if(desktopAlert.ShowDialog() == DialogResult.OK)
+         SuchenForm suchenForm = new SuchenForm();
+         if(suchenForm.ShowDialog() == DialogResult.OK)
          {
             User user = User.Instance();
             TelefonUtility telefonUtility = new TelefonUtility();
             // Same normalization as CallTelefon, so the action form receives the number in
             // dialling form.
-            String nummer = telefonUtility.Normalize(desktopAlert.Nummer, user.LandVorwahl, user.PlusReplaceNummer, user.InterneLandVorwahl);
+            String nummer = telefonUtility.Normalize(suchenForm.Nummer, user.LandVorwahl, user.PlusReplaceNummer, user.InterneLandVorwahl);
             CoPActionFormActivieren(this, nummer, false);
          }
       }
@@ -539,7 +539,7 @@ namespace JalleVan.Client
          TapiMessageInfo info       = t.ParseMessage(message);
 
          String callerNummer        = "";
-         Boolean copPopupIsVisible;
+         Boolean interneAnruf;
 
          switch (info.Aktion)
          {
@@ -558,9 +558,9 @@ namespace JalleVan.Client
                callerNummer          = info.Param[Parameter.Nummer.ToString()];
                // A null Interneanruf value gives false. Text other than true or false throws
                // FormatException.
-               copPopupIsVisible     = Convert.ToBoolean(info.Param[Parameter.Interneanruf.ToString()]);
+               interneAnruf          = Convert.ToBoolean(info.Param[Parameter.Interneanruf.ToString()]);
                SetAnrufeInfo(User.Instance().Line, callerNummer, CALL_STATE.CS_OFFERING);
-               CoPActionFormActivieren(sender, callerNummer, copPopupIsVisible);
+               CoPActionFormActivieren(sender, callerNummer, interneAnruf);
                break;
             }
 
@@ -618,8 +618,8 @@ namespace JalleVan.Client
       private void CoPActionFormActivieren(Object sender, String nummer, Boolean interneAnruf)
       {
          User user         = User.Instance();
-         CopController cnt = new CopController(nummer, interneAnruf, getIcon(mnuCoPLinksForm.Image));
-         ThreadStart th    = new ThreadStart(cnt.doFormStart);
+         CopController controller = new CopController(nummer, interneAnruf, getIcon(mnuCoPLinksForm.Image));
+         ThreadStart th    = new ThreadStart(controller.doFormStart);
          Thread runner     = new Thread(th);
 
          runner.Priority   = ThreadPriority.Highest;
@@ -797,11 +797,11 @@ namespace JalleVan.Client
       /// </summary>
       private void ShowWaitForm(TapiMessageInfo info)
       {
-         Boolean isClientControl       = Convert.ToBoolean(info.Param[Parameter.IsOK.ToString()]);
-         Boolean isLineMessageReceived = Convert.ToBoolean(info.Param[Parameter.Show.ToString()]);
-         if (isClientControl)
+         Boolean isOK            = Convert.ToBoolean(info.Param[Parameter.IsOK.ToString()]);
+         Boolean isWaitFormShown = Convert.ToBoolean(info.Param[Parameter.Show.ToString()]);
+         if (isOK)
          {
-            if (isLineMessageReceived)
+            if (isWaitFormShown)
             {
                String lineNumber     = info.Param[Parameter.Nummer.ToString()];
             }
@@ -815,7 +815,7 @@ namespace JalleVan.Client
 
          // Any open wait form is replaced. ShowDialog blocks this thread until timerWaitFormClose
          // closes it after 5000 ms.
-         if (isLineMessageReceived)
+         if (isWaitFormShown)
          {
             if (waitForm != null)
             {
@@ -828,7 +828,7 @@ namespace JalleVan.Client
             if (msg == null)
             {
                String dummy    = res.GetString("HiddenForm.Call.Incomming");
-               if (isClientControl)
+               if (isOK)
                {
                   txt = res.GetString("HiddenForm.Call.Incomming");
                }
