@@ -674,7 +674,7 @@ namespace JalleVan.Client
         }
         /// <summary>
         /// Assigning chkGenauerTreffer.Checked raises chkGenauerTreffer_CheckedChanged, and that
-        /// handler sets txtMinAnzahlVergleich.Enabled from the new state. Line 597 runs after it,
+        /// handler sets txtMinAnzahlVergleich.Enabled from the new state. The assignment below runs after it,
         /// so the minimum-digit box always ends up disabled here. Turning Outlook search on selects
         /// exact match. Turning it off clears exact match and disables it.
         /// </summary>

@@ -14,28 +14,28 @@ namespace JalleVan.Client.DataSource
 
         public override int UpdateDaten(DataRow row)
         {
-            BasisDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
-            return db.Update(row);
+            BasisDataAdapter adapter = new AnruferDataAdapterFactory().GetAdapter();
+            return adapter.Update(row);
         }
 
         public override int DeleteDaten(DataRow row)
         {
-            BasisDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
-            return db.Delete(row);
+            BasisDataAdapter adapter = new AnruferDataAdapterFactory().GetAdapter();
+            return adapter.Delete(row);
         }
 
         public override int UpdateDaten(DataTable dt)
         {
-            IDbDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
+            IDbDataAdapter adapter = new AnruferDataAdapterFactory().GetAdapter();
             // The whole owning DataSet is written, not just this table, so pending changes in its
             // other tables are saved too; a table outside any DataSet gives a null here.
-            return db.Update(dt.DataSet);
+            return adapter.Update(dt.DataSet);
         }
         public override DataTable GetDaten()
         {
-            IDbDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
+            IDbDataAdapter adapter = new AnruferDataAdapterFactory().GetAdapter();
             AnrufeDs ds = new AnrufeDs();
-            db.Fill(ds);
+            adapter.Fill(ds);
             // Only the Anruf table is returned, though Fill may load other tables of the AnrufeDs.
             return ds.Anruf;
         }
@@ -62,14 +62,14 @@ namespace JalleVan.Client.DataSource
 
         public override void GetDaten(DataSet ds)
         {
-            IDbDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
-            db.Fill(ds);
+            IDbDataAdapter adapter = new AnruferDataAdapterFactory().GetAdapter();
+            adapter.Fill(ds);
         }
 
         public override int UpdateDaten(DataSet ds)
         {
-            IDbDataAdapter db = new AnruferDataAdapterFactory().GetAdapter();
-            return db.Update(ds);
+            IDbDataAdapter adapter = new AnruferDataAdapterFactory().GetAdapter();
+            return adapter.Update(ds);
         }
     }
 }

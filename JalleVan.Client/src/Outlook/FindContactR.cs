@@ -146,24 +146,24 @@ namespace JalleVan.Client.Outlook
             String sucheNummer = tutil.Normalize(this.nummer, landVorwahl, plusNummer, innerLandVorwahl);
             User user = User.Instance();
 
-            foreach (object copO in folder.Items)
+            foreach (object item in folder.Items)
             {
                 try
                 {
-                    OutlookContactItem copItem = new OutlookContactItem(copO);
+                    OutlookContactItem kontakt = new OutlookContactItem(item);
 
-                    JalleVan.Client.Utils.ProtokollHandler.Debug(String.Format("Kontakt Name {0}", copItem.Fullname()));
+                    JalleVan.Client.Utils.ProtokollHandler.Debug(String.Format("Kontakt Name {0}", kontakt.Fullname()));
 
                     int level = 0;
                     // Internal calls always require an exact match, whatever the user setting
                     // says.
                     bool genauerTreffer = (user.IsGenauerTreffer || interneAnruf);
-                    if (CheckTelefon(sucheNummer, copItem, genauerTreffer, user.MinAnzahlZiffernZumVergleich, ref level))
+                    if (CheckTelefon(sucheNummer, kontakt, genauerTreffer, user.MinAnzahlZiffernZumVergleich, ref level))
                     {
                         // Every matching contact is reported, so one search can fire this event
                         // many times.
                         if (OnFoundKontakt != null)
-                            OnFoundKontakt(this, copItem, level);
+                            OnFoundKontakt(this, kontakt, level);
                     }
                 }
                 catch (Exception e)
@@ -176,40 +176,40 @@ namespace JalleVan.Client.Outlook
         //// Vergleicht die Kontaktdaten mit der gesuchten Nummer.
         //// wenn genauerTreffer = false, dann muss eine Stelle gekürzt werden
         ////
-        private bool CheckTelefon(String sucheTelefon, OutlookContactItem copItem, bool isGenauerTreffer, int minAnzahlZiffernZumVergleich, ref int level)
+        private bool CheckTelefon(String sucheTelefon, OutlookContactItem kontakt, bool isGenauerTreffer, int minAnzahlZiffernZumVergleich, ref int level)
         {
             // suche im Business-Telefon
             String businessTelefon = null;
 
             // Only the business, mobile, home and home 2 numbers are checked; empty ones stay null
             // and are skipped.
-            if (copItem.BusinessTelephoneNumber != null)
+            if (kontakt.BusinessTelephoneNumber != null)
             {
                 businessTelefon =
-                    tutil.Normalize(copItem.BusinessTelephoneNumber, landVorwahl, plusNummer, innerLandVorwahl);
+                    tutil.Normalize(kontakt.BusinessTelephoneNumber, landVorwahl, plusNummer, innerLandVorwahl);
             }
 
             // suchen im Mobile-Telefon
             String mobilTelefon = null;
-            if (copItem.MobileTelephoneNumber != null)
+            if (kontakt.MobileTelephoneNumber != null)
             {
                 mobilTelefon =
-                    tutil.Normalize(copItem.MobileTelephoneNumber, landVorwahl, plusNummer, innerLandVorwahl);
+                    tutil.Normalize(kontakt.MobileTelephoneNumber, landVorwahl, plusNummer, innerLandVorwahl);
             }
 
             // suchen im Home-Telefon
             String homeTelefon = null;
-            if (copItem.HomeTelephoneNumber != null)
+            if (kontakt.HomeTelephoneNumber != null)
             {
                 homeTelefon =
-                    tutil.Normalize(copItem.HomeTelephoneNumber, landVorwahl, plusNummer, innerLandVorwahl);
+                    tutil.Normalize(kontakt.HomeTelephoneNumber, landVorwahl, plusNummer, innerLandVorwahl);
             }
 
             // suchen im Home-Telefon-2
             String home2Telefon = null;
-            if (copItem.Home2TelephoneNumber != null)
+            if (kontakt.Home2TelephoneNumber != null)
             {
-                home2Telefon = tutil.Normalize(copItem.Home2TelephoneNumber, landVorwahl, plusNummer, innerLandVorwahl);
+                home2Telefon = tutil.Normalize(kontakt.Home2TelephoneNumber, landVorwahl, plusNummer, innerLandVorwahl);
             }
 
             return CheckTelefon(sucheTelefon, businessTelefon, mobilTelefon, homeTelefon, home2Telefon,

@@ -13,33 +13,32 @@ namespace JalleVan.Client.Service
             string remoteAddress = user.CoPURL + "/cop-ws-axis/services/CoPAxisFacade";
 
 
-            BasicHttpBinding b = new BasicHttpBinding();
+            BasicHttpBinding binding = new BasicHttpBinding();
             // Replies larger than 655360 bytes (640 KB) fail with a quota error.
-            b.MaxReceivedMessageSize = 655360;
+            binding.MaxReceivedMessageSize = 655360;
             if (user.UseProxy)
             {
-                WebProxy myProxy = new WebProxy(user.ProxyUrl, user.ProxyPort);
+                WebProxy proxy = new WebProxy(user.ProxyUrl, user.ProxyPort);
                 if (user.UseProxyLogin)
                 {
-                    myProxy.Credentials = new NetworkCredential(user.ProxyLogin, user.ProxyPassword);
+                    proxy.Credentials = new NetworkCredential(user.ProxyLogin, user.ProxyPassword);
                 }
                 // This replaces the proxy for every WebRequest in the process; later calls where
                 // UseProxy is false put the system proxy back.
-                WebRequest.DefaultWebProxy = myProxy;
-                b.UseDefaultWebProxy = true;
+                WebRequest.DefaultWebProxy = proxy;
+                binding.UseDefaultWebProxy = true;
             }
             else
             {
                 WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
             }
 
-            var servicesFacade = new CoPAxisFacadeClient(b, new EndpointAddress(remoteAddress));
-            return servicesFacade;
+            return new CoPAxisFacadeClient(binding, new EndpointAddress(remoteAddress));
         }
 
         public CoPAxisFacadeClient getCopAxisClient()
         {
-            return getCopAxisClient((UserPreferences) User.Instance());
+            return getCopAxisClient(User.Instance());
         }
     }
 }
