@@ -111,14 +111,14 @@ namespace JalleVan.Client.Configurator
         /// </summary>
         private void GetEinstellungen(XmlDocument doc, User user)
         {
-            System.Xml.XmlNode logInfo = doc.SelectSingleNode("//login-data");
-            if (logInfo != null)
+            System.Xml.XmlNode loginData = doc.SelectSingleNode("//login-data");
+            if (loginData != null)
             {
-                user.LoginName = this.GetAttribute(logInfo, "username", "");
+                user.LoginName = this.GetAttribute(loginData, "username", "");
                 // Unlike the other fields this has no default: a login-data element without a
                 // passwort attribute throws here and stops the read.
-                user.Password = Base64Helper.base64Decode(logInfo.Attributes["passwort"].InnerText);
-                user.CoPURL = GetAttribute(logInfo, "url", "");
+                user.Password = Base64Helper.base64Decode(loginData.Attributes["passwort"].InnerText);
+                user.CoPURL = GetAttribute(loginData, "url", "");
             }
 
             // Port and address are required once proxy-data exists; a missing attribute or
@@ -225,68 +225,68 @@ namespace JalleVan.Client.Configurator
         private void SetCopEinstellungen(XmlDocument doc, User user)
         {
             XmlNode root = GetRoot(doc);
-            XmlElement w = (XmlElement)doc.SelectSingleNode("//login-data");
-            if (w == null)
+            XmlElement loginData = (XmlElement)doc.SelectSingleNode("//login-data");
+            if (loginData == null)
             {
-                w = doc.CreateElement("login-data");
-                root.AppendChild(w);
+                loginData = doc.CreateElement("login-data");
+                root.AppendChild(loginData);
             }
 
-            w.SetAttribute("username", user.LoginName);
-            w.SetAttribute("passwort", Base64Helper.base64Encode(user.Password));
-            w.SetAttribute("url", user.CoPURL);
+            loginData.SetAttribute("username", user.LoginName);
+            loginData.SetAttribute("passwort", Base64Helper.base64Encode(user.Password));
+            loginData.SetAttribute("url", user.CoPURL);
 
             // The proxy and settings children are always recreated, so attributes written by other
             // versions of the file are dropped rather than merged.
-            XmlElement d = (XmlElement)doc.SelectSingleNode("//proxy-data");
-            if (d != null)
-                w.RemoveChild(d);
+            XmlElement proxyData = (XmlElement)doc.SelectSingleNode("//proxy-data");
+            if (proxyData != null)
+                loginData.RemoveChild(proxyData);
 
-            d = doc.CreateElement("proxy-data");
-            w.AppendChild(d);
-            d.SetAttribute("address", user.ProxyUrl);
-            d.SetAttribute("port", user.ProxyPort.ToString());
+            proxyData = doc.CreateElement("proxy-data");
+            loginData.AppendChild(proxyData);
+            proxyData.SetAttribute("address", user.ProxyUrl);
+            proxyData.SetAttribute("port", user.ProxyPort.ToString());
             if (user.UseProxy)
-                d.SetAttribute("aktiv", "true");
+                proxyData.SetAttribute("aktiv", "true");
             else
-                d.SetAttribute("aktiv", "false");
-            d.SetAttribute("loginAktiv", user.UseProxyLogin.ToString());
-            d.SetAttribute("login", user.ProxyLogin);
-            d.SetAttribute("passwort", Base64Helper.base64Encode(user.ProxyPassword));
+                proxyData.SetAttribute("aktiv", "false");
+            proxyData.SetAttribute("loginAktiv", user.UseProxyLogin.ToString());
+            proxyData.SetAttribute("login", user.ProxyLogin);
+            proxyData.SetAttribute("passwort", Base64Helper.base64Encode(user.ProxyPassword));
 
-            XmlElement u = (XmlElement)doc.SelectSingleNode("//einstellungen-data");
+            XmlElement einstellungenData = (XmlElement)doc.SelectSingleNode("//einstellungen-data");
             // RemoveChild on login-data assumes the found node is its child; a stray
             // einstellungen-data elsewhere would make this throw.
-            if (u != null)
-                w.RemoveChild(u);
+            if (einstellungenData != null)
+                loginData.RemoveChild(einstellungenData);
 
-            u = doc.CreateElement("einstellungen-data");
-            w.AppendChild(u);
-            u.SetAttribute("httpListenerport", user.HttpListenerPort.ToString());
-            u.SetAttribute("checkImOutLook", user.CheckImOutLook.ToString());
-            u.SetAttribute("checkInCopTrack", user.CheckInCopTrack.ToString());
-            u.SetAttribute("inverssucheLink1", user.InverssucheLink1.ToString());
-            u.SetAttribute("inverssucheLink2", user.InverssucheLink2.ToString());
-            u.SetAttribute("inverssucheLink3", user.InverssucheLink3.ToString());
-            u.SetAttribute("inverssuche1", user.Inverssuche1.ToString());
-            u.SetAttribute("inverssuche2", user.Inverssuche2.ToString());
-            u.SetAttribute("inverssuche3", user.Inverssuche3.ToString());
-            u.SetAttribute("checkInterneVorwahl", user.CheckInterneVorwahl.ToString());
-            u.SetAttribute("interneVorwahl", user.InterneVorwahl.ToString());
-            u.SetAttribute("interneAnrufSignalisieren", user.InterneAnrufSignalisieren.ToString());
-            u.SetAttribute("minLaenge", user.MinLaenge.ToString());
-            u.SetAttribute("telefon", user.Line.ToString());
-            u.SetAttribute("dialableNummer", user.DialableNummer.ToString());
-            u.SetAttribute("isGenauerTreffer", user.IsGenauerTreffer.ToString());
-            u.SetAttribute("minAnzahlZiffernZumVergleich", user.MinAnzahlZiffernZumVergleich.ToString());
-            u.SetAttribute("server", user.Server);
-            u.SetAttribute("serverPort", user.ServerPort.ToString());
-            u.SetAttribute("listenerPort", user.ListenerPort.ToString());
-            u.SetAttribute("tapiLogin", user.TapiLogin);
-            u.SetAttribute("tapiPasswort", Base64Helper.base64Encode(user.TapiPassword));
-            u.SetAttribute("landVorwahl", user.LandVorwahl);
-            u.SetAttribute("plusReplaceNummer", user.PlusReplaceNummer);
-            u.SetAttribute("interneLandVorwahl", user.InterneLandVorwahl);
+            einstellungenData = doc.CreateElement("einstellungen-data");
+            loginData.AppendChild(einstellungenData);
+            einstellungenData.SetAttribute("httpListenerport", user.HttpListenerPort.ToString());
+            einstellungenData.SetAttribute("checkImOutLook", user.CheckImOutLook.ToString());
+            einstellungenData.SetAttribute("checkInCopTrack", user.CheckInCopTrack.ToString());
+            einstellungenData.SetAttribute("inverssucheLink1", user.InverssucheLink1.ToString());
+            einstellungenData.SetAttribute("inverssucheLink2", user.InverssucheLink2.ToString());
+            einstellungenData.SetAttribute("inverssucheLink3", user.InverssucheLink3.ToString());
+            einstellungenData.SetAttribute("inverssuche1", user.Inverssuche1.ToString());
+            einstellungenData.SetAttribute("inverssuche2", user.Inverssuche2.ToString());
+            einstellungenData.SetAttribute("inverssuche3", user.Inverssuche3.ToString());
+            einstellungenData.SetAttribute("checkInterneVorwahl", user.CheckInterneVorwahl.ToString());
+            einstellungenData.SetAttribute("interneVorwahl", user.InterneVorwahl.ToString());
+            einstellungenData.SetAttribute("interneAnrufSignalisieren", user.InterneAnrufSignalisieren.ToString());
+            einstellungenData.SetAttribute("minLaenge", user.MinLaenge.ToString());
+            einstellungenData.SetAttribute("telefon", user.Line.ToString());
+            einstellungenData.SetAttribute("dialableNummer", user.DialableNummer.ToString());
+            einstellungenData.SetAttribute("isGenauerTreffer", user.IsGenauerTreffer.ToString());
+            einstellungenData.SetAttribute("minAnzahlZiffernZumVergleich", user.MinAnzahlZiffernZumVergleich.ToString());
+            einstellungenData.SetAttribute("server", user.Server);
+            einstellungenData.SetAttribute("serverPort", user.ServerPort.ToString());
+            einstellungenData.SetAttribute("listenerPort", user.ListenerPort.ToString());
+            einstellungenData.SetAttribute("tapiLogin", user.TapiLogin);
+            einstellungenData.SetAttribute("tapiPasswort", Base64Helper.base64Encode(user.TapiPassword));
+            einstellungenData.SetAttribute("landVorwahl", user.LandVorwahl);
+            einstellungenData.SetAttribute("plusReplaceNummer", user.PlusReplaceNummer);
+            einstellungenData.SetAttribute("interneLandVorwahl", user.InterneLandVorwahl);
         }
 
         /// <summary>
