@@ -291,10 +291,9 @@ namespace JalleVan.Client
                 return;
             }
             string pass = Base64Helper.base64Encode(prefs.Password);
-            string copURL = this.getCopLink() + target;
             // The target is concatenated before String.Format runs, so an action name containing
             // "{" or "}" is read as a format item and throws.
-            copURL = String.Format(this.getCopLink() + target, new Object[] { prefs.CoPURL, prefs.LoginName, pass, pass });
+            string copURL = String.Format(this.getCopLink() + target, new Object[] { prefs.CoPURL, prefs.LoginName, pass, pass });
             this.startImBrowser(copURL);
         }
 
@@ -304,7 +303,6 @@ namespace JalleVan.Client
             // logged.
             Cursor oldCursor = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
-            User prefs = User.Instance();
             ProcessStartInfo psi = new ProcessStartInfo();
             psi.FileName = this.GetDefaultBrowser();
             psi.Arguments = argument;

@@ -617,7 +617,6 @@ namespace JalleVan.Client
       /// </summary>
       private void CoPActionFormActivieren(Object sender, String nummer, Boolean interneAnruf)
       {
-         User user         = User.Instance();
          CopController controller = new CopController(nummer, interneAnruf, getIcon(mnuCoPLinksForm.Image));
          ThreadStart th    = new ThreadStart(controller.doFormStart);
          Thread runner     = new Thread(th);
@@ -827,7 +826,6 @@ namespace JalleVan.Client
             // is set, the error text otherwise.
             if (msg == null)
             {
-               String dummy    = res.GetString("HiddenForm.Call.Incomming");
                if (isOK)
                {
                   txt = res.GetString("HiddenForm.Call.Incomming");
@@ -956,7 +954,6 @@ namespace JalleVan.Client
 
             ProtokollHandler.Debug(String.Format("SetAnrufeInfo {0} {1} {2}", nummer, caller, state));
 
-            User user = User.Instance();
             // nummer is always the own line here (every caller passes User.Line). An event whose
             // caller equals it is dropped without touching the list.
             if (caller.Equals(nummer))
