@@ -31,12 +31,15 @@ namespace JalleVan.Client
       [DllImport("user32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall)]
       public static extern void mouse_event
       (
-         long dwFlags,
-         long dx,
-         long dy,
-         long cButtons,
-         long dwExtraInfo
+         int dwFlags,
+         int dx,
+         int dy,
+         int cButtons,
+         UIntPtr dwExtraInfo
       );
+
+      [DllImport("user32.dll")]
+      private static extern bool DestroyIcon(IntPtr hIcon);
 
       private const int MOUSEEVENTF_LEFTDOWN = 0x02;
 
@@ -271,14 +274,18 @@ namespace JalleVan.Client
       }
 
       /// <summary>
-      /// Creates a new icon from the image on every call.
+      /// Creates a new icon from the image on every call; the icon owns a copy of the handle, so
+      /// the bitmap and the handle made here are released at once.
       /// </summary>
       private Icon getIcon(Image img)
       {
          Bitmap bmp           = new Bitmap(img);
          IntPtr bmpPtr        = bmp.GetHicon();
 
-         return Icon.FromHandle(bmpPtr);
+         Icon icon            = (Icon)Icon.FromHandle(bmpPtr).Clone();
+         DestroyIcon(bmpPtr);
+         bmp.Dispose();
+         return icon;
       }
 
       /// <summary>
@@ -401,7 +408,7 @@ namespace JalleVan.Client
          //Call the imported function with the cursor's current position
          int X = Cursor.Position.X;
          int Y = Cursor.Position.Y;
-         mouse_event(MOUSEEVENTF_RIGHTDOWN + MOUSEEVENTF_RIGHTUP, X, Y, 0, 0);
+         mouse_event(MOUSEEVENTF_RIGHTDOWN + MOUSEEVENTF_RIGHTUP, X, Y, 0, UIntPtr.Zero);
       }
 
       private void sellezoTapiNotify_MouseClick(object sender, MouseEventArgs e)

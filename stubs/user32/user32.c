@@ -1,6 +1,7 @@
 /* Stand-in for Windows' user32.dll on X11: mouse_event, which HiddenForm calls to turn a left
    click on the tray icon into a right click. The mouse buttons are pressed and released through
-   the XTest extension at the pointer's position on the display in DISPLAY. */
+   the XTest extension at the pointer's position on the display in DISPLAY. DestroyIcon releases
+   an icon handle from Bitmap.GetHicon, which under Mono is a libgdiplus image. */
 #include <X11/Xlib.h>
 #include <dlfcn.h>
 
@@ -11,7 +12,8 @@
 
 typedef int (*FakeButton)(Display *, unsigned int, Bool, unsigned long);
 
-void mouse_event(long dwFlags, long dx, long dy, long cButtons, long dwExtraInfo)
+void mouse_event(unsigned int dwFlags, unsigned int dx, unsigned int dy, unsigned int cButtons,
+                 unsigned long dwExtraInfo)
 {
     void *xtst = dlopen("libXtst.so.6", RTLD_LAZY);
     if (!xtst)
@@ -28,4 +30,19 @@ void mouse_event(long dwFlags, long dx, long dy, long cButtons, long dwExtraInfo
     if (display)
         XCloseDisplay(display);
     dlclose(xtst);
+}
+
+typedef int (*DisposeImage)(void *);
+
+int DestroyIcon(void *hIcon)
+{
+    void *gdiplus = dlopen("libgdiplus.so.0", RTLD_LAZY);
+    int status = -1;
+    if (!gdiplus)
+        return 0;
+    DisposeImage dispose = (DisposeImage)dlsym(gdiplus, "GdipDisposeImage");
+    if (dispose)
+        status = dispose(hIcon);
+    dlclose(gdiplus);
+    return status == 0;
 }

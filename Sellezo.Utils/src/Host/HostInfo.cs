@@ -61,6 +61,8 @@ namespace Sellezo.Utils.Host
         private void GetTcpPorts(Dictionary<int, int> ports)
         {
             IntPtr buffer = GetTcpTable();
+            if (buffer == IntPtr.Zero)
+                return;
             IntPtr swap = buffer;
             int structSize = 0;
             int count = Marshal.ReadInt32(swap);
@@ -130,6 +132,8 @@ namespace Sellezo.Utils.Host
         private void GetUdpPorts(Dictionary<int, int> ports)
         {
             IntPtr buffer = GetUdpTable();
+            if (buffer == IntPtr.Zero)
+                return;
             IntPtr swap = buffer;
             int structSize = 0;
             int count = Marshal.ReadInt32(swap);

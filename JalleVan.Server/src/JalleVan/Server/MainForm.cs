@@ -40,7 +40,7 @@ namespace JalleVan.Server {
 
       [System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto,
      CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
-      public static extern void mouse_event(long dwFlags, long dx, long dy, long cButtons, long dwExtraInfo);
+      public static extern void mouse_event(int dwFlags, int dx, int dy, int cButtons, UIntPtr dwExtraInfo);
 
       public MainForm() {
          InitializeComponent();
@@ -257,7 +257,7 @@ namespace JalleVan.Server {
          cursorX = p.X;
          cursorY = Cursor.Position.Y;
 
-         mouse_event(MOUSEEVENTF_RIGHTDOWN | MOUSEEVENTF_RIGHTUP, cursorX, cursorY, 0, 0);
+         mouse_event(MOUSEEVENTF_RIGHTDOWN | MOUSEEVENTF_RIGHTUP, cursorX, cursorY, 0, UIntPtr.Zero);
       }
 
       /// <summary>
